@@ -2,179 +2,37 @@ namespace com.talnevia.report.engine {
     using System;
     
     
-    [global::net.sf.jni4net.attributes.JavaInterfaceAttribute(typeof(global::com.talnevia.report.engine.__Component))]
-    [global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::com.talnevia.report.engine.Component), typeof(global::com.talnevia.report.engine.Component_))]
-    internal partial interface Component : global::com.talnevia.report.engine.ElementInterface {
+    public partial interface Component : global::com.talnevia.report.engine.ElementInterface {
         
         /// <summary>
         /// Methods that take int par0 first address one of several values of the same property. The
         /// same int must be used to read it back.
         /// </summary>
-        void setBarXDimension(int par0, double par1);
         
-        double getBarInterGap();
-        
-        void setBarInterGap(double par0);
-        
-        double getBarGuardLength(int par0);
-        
-        void setBarGuardLength(int par0, double par1);
-        
-        char getBarStartCharacter();
-        
-        void setBarStartCharacter(char par0);
-        
-        char getBarStopCharacter();
-        
-        void setBarStopCharacter(char par0);
-        
-        double getBarTrackerHeight(int par0);
-        
-        void setBarTrackerHeight(int par0, double par1);
-        
-        bool isBarRectangular();
-        
-        void setBarRectangular(bool par0);
-        
-        bool isBarBearerBarsVisible();
-        
-        void setBarBearerBarsVisible(bool par0);
-        
-        bool isBarTextVisible();
-        
-        void setBarTextVisible(bool par0);
-        
-        int getBarTextPosition();
-        
-        void setBarTextPosition(int par0);
-        
-        int getBarTextAlignment();
-        
-        void setBarTextAlignment(int par0);
-
         /// <summary>
         /// The colour is typed as java.lang.Object, so callers pass and receive the engine's own
         /// colour object, not a CLR colour.
         /// </summary>
-        global::java.lang.Object getBarTextColor();
 
-        void setBarTextColor(global::java.lang.Object par0);
-        
-        bool isBarTextHideChecksum();
-        
-        void setBarTextHideChecksum(bool par0);
-        
-        bool isPictureAspectRatioLocked();
-        
-        void setPictureAspectRatioLocked(bool par0);
-        
-        int getPictureScaleOption();
-        
-        void setPictureScaleOption(int par0);
-        
-        float getPictureDefaultXResolution();
-        
-        void setPictureDefaultXResolution(float par0);
-        
-        float getPictureDefaultYResolution();
-        
-        void setPictureDefaultYResolution(float par0);
-        
-        float getPictureXShear();
-        
-        void setPictureXShear(float par0);
-        
-        float getPictureYShear();
-        
-        void setPictureYShear(float par0);
-        
-        bool isMaxicodeShowZipper();
-        
-        void setMaxicodeShowZipper(bool par0);
-        
-        double getPdfXDimension(int par0);
-        
         /// <summary>
         /// This member name is bound to the Java method of the same spelling. Changing it here
         /// alone breaks the proxy.
         /// </summary>
-        void setPdfXDimenion(int par0, double par1);
-        
-        int getPdfRowHeight();
-        
-        void setPdfRowHeight(int par0);
-        
-        bool isPdfTruncated();
-        
-        void setPdfTruncated(bool par0);
-        
-        int getPdfECCLevel();
-        
-        void setPdfECCLevel(int par0);
-        
-        double getPdfAspectRatio();
-        
-        void setPdfAspectRatio(double par0);
-        
-        bool isPdfInitCharacter();
-        
-        void setPdfInitCharacter(bool par0);
-
-        void setQRCodeVersion(global::java.lang.String par0);
-
-        global::java.lang.String getQRCodeVersion();
-
-        void setQRCodeECCLevel(global::java.lang.String par0);
-
-        global::java.lang.String getQRCodeECCLevel();
-
-        void setAztecFormat(global::java.lang.String par0);
-
-        global::java.lang.String getAztecFormat();
         
         /// <summary>
         /// The Aztec ECC level is an int, in contrast to the string-typed QR code ECC level.
         /// </summary>
-        void setAztecECCLevel(int par0);
-        
-        int getAztecECCLevel();
-
-        void setCharsetEncoding(global::java.lang.String par0);
-
-        global::java.lang.String getCharsetEncoding();
         
         /// <summary>
         /// The interface offers only a setter for the closed flag.
         /// </summary>
-        void setShapeClosed(bool par0);
         
-        double getShapeLineThickness(int par0);
-        
-        void setShapeLineThickness(int par0, double par1);
-
         /// <summary>
         /// Returns Java objects typed as java.lang.Object. Their concrete Java type is set by the
         /// engine.
         /// </summary>
-        global::java.lang.Object[] getShapePoints(int par0);
-
-        void setShapePoints(int par0, global::java.lang.Object[] par1);
-        
-        int getShapeArcWidth();
-        
-        void setShapeArcWidth(int par0);
-        
-        int getShapeArcHeight();
-        
-        void setShapeArcHeight(int par0);
-
-        void setSubreportSource(global::java.lang.String par0);
-
-        global::java.lang.String getSubreportSource();
     }
     
-    [global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::com.talnevia.report.engine.Component), typeof(global::com.talnevia.report.engine.Component_))]
-    [global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::com.talnevia.report.engine.Component), typeof(global::com.talnevia.report.engine.Component_))]
     internal sealed partial class __Component : global::java.lang.Object, global::com.talnevia.report.engine.Component {
         
         /// <summary>

@@ -1,7 +1,7 @@
 namespace com.talnevia.report.engine
 {
 	[global::net.sf.jni4net.attributes.JavaInterfaceAttribute()]
-	public interface @Component : global::com.talnevia.report.engine.ElementInterface
+	public partial interface @Component : global::com.talnevia.report.engine.ElementInterface
 	{
 		/// <summary>
 		/// Gets the name.

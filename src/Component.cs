@@ -4,7 +4,6 @@ namespace com.talnevia.report.engine
 	using global::net.sf.jni4net.attributes;
 	
 	// Generated from com.talnevia.report.engine.Component
-	[JavaInterfaceAttribute(typeof(Component_))]
 	public partial interface Component : global::com.talnevia.report.engine.ElementInterface
 	{
 		// - field INCHES [Ljava/lang/String;
@@ -319,8 +318,6 @@ namespace com.talnevia.report.engine
 		// - method isSectionBreak [()Z
 	}
 	
-	[global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::com.talnevia.report.engine.Component), typeof(global::com.talnevia.report.engine.Component_))]
-	[global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::com.talnevia.report.engine.Component), typeof(global::com.talnevia.report.engine.Component_))]
 	internal sealed partial class __Component : global::java.lang.Object, global::com.talnevia.report.engine.Component, global::com.talnevia.report.engine.ElementInterface
 	{
 		/// <summary>

@@ -5,7 +5,7 @@ namespace com.talnevia.report.engine
     /// take the same five arguments.
     /// </summary>
     [global::net.sf.jni4net.attributes.JavaInterfaceAttribute()]
-    public interface Layout : global::com.talnevia.report.engine.ElementInterface
+    public partial interface Layout : global::com.talnevia.report.engine.ElementInterface
     {
         /// <summary>
         /// The three Hashtables are passed straight to Java, so they must be java.util.Hashtable

@@ -4,9 +4,8 @@ namespace com.talnevia.report.engine {
     using global::net.sf.jni4net.attributes;
     
     
-    [JavaInterfaceAttribute()]
     [ClrWrapperAttribute(typeof(global::com.talnevia.report.engine.__Layout), typeof(global::com.talnevia.report.engine.Layout_))]
-    internal partial interface Layout : ElementInterface {
+    public partial interface Layout : ElementInterface {
     }
     
     [global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::com.talnevia.report.engine.Layout), typeof(global::com.talnevia.report.engine.Layout_))]

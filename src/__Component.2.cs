@@ -2,8 +2,6 @@ namespace com.talnevia.report.engine {
     using System;
     
     
-    [global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::com.talnevia.report.engine.Component), typeof(global::com.talnevia.report.engine.Component_))]
-    [global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::com.talnevia.report.engine.Component), typeof(global::com.talnevia.report.engine.Component_))]
     internal sealed partial class __Component : global::java.lang.Object, global::com.talnevia.report.engine.Component, global::com.talnevia.report.engine.ElementInterface {
         
         /// <summary>

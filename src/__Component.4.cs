@@ -4,8 +4,6 @@ namespace com.talnevia.report.engine
     using net.sf.jni4net.attributes;
     
     
-    [JavaProxyAttribute(typeof(global::com.talnevia.report.engine.Component), typeof(global::com.talnevia.report.engine.Component_))]
-    [ClrWrapperAttribute(typeof(global::com.talnevia.report.engine.Component), typeof(global::com.talnevia.report.engine.Component_))]
     internal sealed partial class __Component : java.lang.Object, Component, ElementInterface {
         /// <summary>
         /// These method ids are used to call the Java implementation of each forwarded member. Each
@@ -13,26 +11,6 @@ namespace com.talnevia.report.engine
         /// the callback name registered for the same member in __Init, so the two should be renamed
         /// together.
         /// </summary>
-        internal static global::net.sf.jni4net.jni.MethodId j4n_setSubreportLayout145;
-        
-        internal static global::net.sf.jni4net.jni.MethodId j4n_getSubreportLayout146;
-        
-        internal static global::net.sf.jni4net.jni.MethodId j4n_setSubreportPassing147;
-        
-        internal static global::net.sf.jni4net.jni.MethodId j4n_getSubreportPassing148;
-        
-        internal static global::net.sf.jni4net.jni.MethodId j4n_setSubreportReceiving149;
-        
-        internal static global::net.sf.jni4net.jni.MethodId j4n_getSubreportReceiving150;
-        
-        internal static global::net.sf.jni4net.jni.MethodId j4n_setSubreportFilterBy151;
-        
-        internal static global::net.sf.jni4net.jni.MethodId j4n_getSubreportFilterBy152;
-        
-        internal static global::net.sf.jni4net.jni.MethodId j4n_isRoundedRectangle153;
-        
-        internal static global::net.sf.jni4net.jni.MethodId j4n_isSectionBreak154;
-        
         public void setSubreportLayout(global::com.talnevia.report.engine.Layout par0) {
             global::net.sf.jni4net.jni.JNIEnv _env = this.Env;
             // Disposing the local frame frees every JNI local reference made during the call.

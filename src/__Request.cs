@@ -1,6 +1,5 @@
 namespace com.talnevia.report.engine
 {
-	using RemoteRef = System.Runtime.Remoting.ObjRef;
 	
 	
 	[global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::com.talnevia.report.engine.Request), typeof(global::com.talnevia.report.engine.Request_))]
