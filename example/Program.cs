@@ -21,6 +21,20 @@ namespace Example
             Console.WriteLine("Product: " + ProjectManager.s_productName);
             Console.WriteLine("Version: " + ProjectManager.s_productVersion);
             Console.WriteLine("Jar folder: " + ProjectManager.getJarDir());
+
+            // The projects of the library, and the reports of the one opened.
+            Console.WriteLine("Projects: " + ProjectManager.getListOfAvailableProjects(engine));
+            Project project = ProjectManager.open(engine, null, "Sample");
+            Console.WriteLine("Opened: " + project.getName() + " (" + project.getDescription() + ")");
+            foreach (Report report in project.getReports())
+                Console.WriteLine("  Report: " + report.getName());
+
+            // Runs one request into a file: its convert-to writes there.
+            Request request = project.getRequest("DailySales");
+            string output = Path.Combine(Path.GetTempPath(), "DailySales.txt");
+            request.getConvertTo("Text").setSetting("file", output);
+            Console.WriteLine(request.run(engine, null, new java.util.Hashtable(), new java.util.Hashtable(), null));
+            Console.WriteLine("Written to: " + output);
         }
     }
 }
