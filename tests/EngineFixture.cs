@@ -32,7 +32,7 @@ namespace TALNEVIAReports.Tests
   </report>
   <report name='Summary' paperStock='A4'/>
   <label name='Stamp' paperStock='Small'>
-    <component name='Mark' type='picture' value='stamp.png'/>
+    <component name='Mark' type='picture' value='stamp.png' color='red' backgroundColor='blue' font='SansSerif-BOLD-12'/>
   </label>
   <request name='Mail' source='Invoice'>
     <source name='Main' source='Invoice'/>
