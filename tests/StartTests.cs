@@ -35,10 +35,11 @@ namespace TALNEVIAReports.Tests
         [Fact]
         public void AJavaExceptionSurfacesAsThrowableAndTheNextCallWorks()
         {
-            var runtime = new Runtime("", "");
-            var ex = Assert.Throws<java.lang.Throwable>(() => ProjectManager.open(runtime, null, "NoSuchProject"));
-            Assert.Contains("NoSuchProject", ex.Message);
-            Assert.Contains(runtime.getMessages(), m => ((string)m).Contains("NoSuchProject"));
+            PaperStock a4 = fixture.OpenShop().getPaperStock("A4");
+            var ex = Assert.Throws<java.lang.Throwable>(() => a4.getWidth(-7));
+            Assert.Contains("IllegalArgumentException", ex.Message);
+            Assert.Contains("-7", ex.Message);
+            Assert.Equal(210, a4.getWidth(PaperStock_.MM), 6);
         }
     }
 }
