@@ -244,13 +244,8 @@ namespace net.sf.jni4net.jni
 			return r != 0;
 		}
 
-		public JniLocalHandle CallStaticObjectMethodPtr(global::java.lang.Class c, MethodId m, params Value[] args)
-		{
-			IntPtr r;
-			fixed (Value* a = args) r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, Value*, IntPtr>)F(116))(Ptr, ClassHandle(c), Id(m), a);
-			Check();
-			return new JniLocalHandle(r);
-		}
+		public JniLocalHandle CallStaticObjectMethodPtr(global::java.lang.Class c, MethodId m, params Value[] args) =>
+			new JniLocalHandle(CallStaticObjectMethod(ClassHandle(c), m, args));
 
 		internal int CallStaticIntMethod(IntPtr cls, MethodId m, params Value[] args)
 		{

@@ -76,7 +76,7 @@ final class Document implements DocumentInterface {
 
     @Override
     public int getNumberOfPages() {
-        return pages().size();
+        return getPageCount();
     }
 
     @Override

@@ -630,7 +630,7 @@ final class Element implements InvocationHandler {
     List<Element> referenced(Class<?> type) {
         boolean query = tag.equals("query");
         String key = type == Table.class ? (query ? "tables" : "table") : (query ? "queries" : "query");
-        List<Element> sources = tag.equals("query") ? List.of(this) : kids("component");
+        List<Element> sources = query ? List.of(this) : kids("component");
         List<Element> out = new ArrayList<>();
         for (Element c : sources) {
             String names = c.str(key);

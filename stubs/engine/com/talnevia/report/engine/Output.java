@@ -444,15 +444,21 @@ final class Output {
 
     // ---- Layout.run / print / preview / format ----
 
-    static DocumentInterface format(Element layout, RuntimeInterface rt, StatusInterface st, Map<?, ?> tables, Map<?, ?> values) {
+    /** Renders one layout on its own pages; null (and "Canceled: WHAT of NAME" reported) when the run was canceled. */
+    static Pages renderLayout(Element layout, String what, RuntimeInterface rt, StatusInterface st, Map<?, ?> tables, Map<?, ?> values) {
         Pages pages = new Pages(capacity(layout));
         try {
             render(layout, rt, st, tables, values, null, pages);
         } catch (Canceled c) {
-            message(rt, "Canceled: format of " + layout.name());
+            message(rt, "Canceled: " + what + " of " + layout.name());
             return null;
         }
-        return new Document(layout.name(), pages.done(), page(layout), orientation(layout));
+        return pages;
+    }
+
+    static DocumentInterface format(Element layout, RuntimeInterface rt, StatusInterface st, Map<?, ?> tables, Map<?, ?> values) {
+        Pages pages = renderLayout(layout, "format", rt, st, tables, values);
+        return pages == null ? null : new Document(layout.name(), pages.done(), page(layout), orientation(layout));
     }
 
     /**
@@ -462,11 +468,8 @@ final class Output {
      */
     static void layoutOutput(Element layout, String mode, RuntimeInterface rt, StatusInterface st, Map<?, ?> tables,
             Map<?, ?> values, Map<?, ?> overrides) {
-        Pages pages = new Pages(capacity(layout));
-        try {
-            render(layout, rt, st, tables, values, null, pages);
-        } catch (Canceled c) {
-            message(rt, "Canceled: " + mode + " of " + layout.name());
+        Pages pages = renderLayout(layout, mode, rt, st, tables, values);
+        if (pages == null) {
             return;
         }
         String text = pages.text();
