@@ -175,7 +175,10 @@ namespace com.talnevia.report.engine
 			// Method IDs are looked up by name plus JNI signature. "()I" takes no arguments and
 			// returns an int; "(I)D" takes an int and returns a double. That signature is the only
 			// thing separating the overloaded getPageHeight and getPageWidth.
+			global::com.talnevia.report.engine.__DocumentInterface.j4n_print0 = @__env.GetMethodID(global::com.talnevia.report.engine.__DocumentInterface.staticClass, "print", "(Ljava/awt/Graphics;Ljava/awt/print/PageFormat;I)I");
 			global::com.talnevia.report.engine.__DocumentInterface.j4n_getNumberOfPages1 = @__env.GetMethodID(global::com.talnevia.report.engine.__DocumentInterface.staticClass, "getNumberOfPages", "()I");
+			global::com.talnevia.report.engine.__DocumentInterface.j4n_getPageFormat2 = @__env.GetMethodID(global::com.talnevia.report.engine.__DocumentInterface.staticClass, "getPageFormat", "(I)Ljava/awt/print/PageFormat;");
+			global::com.talnevia.report.engine.__DocumentInterface.j4n_getPrintable3 = @__env.GetMethodID(global::com.talnevia.report.engine.__DocumentInterface.staticClass, "getPrintable", "(I)Ljava/awt/print/Printable;");
 			global::com.talnevia.report.engine.__DocumentInterface.j4n_dispose4 = @__env.GetMethodID(global::com.talnevia.report.engine.__DocumentInterface.staticClass, "dispose", "()V");
 			global::com.talnevia.report.engine.__DocumentInterface.j4n_getPageOrientation5 = @__env.GetMethodID(global::com.talnevia.report.engine.__DocumentInterface.staticClass, "getPageOrientation", "()I");
 			global::com.talnevia.report.engine.__DocumentInterface.j4n_getPageHeight6 = @__env.GetMethodID(global::com.talnevia.report.engine.__DocumentInterface.staticClass, "getPageHeight", "()I");
