@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TALNEVIAReports.Tests
 {
-    /// <summary>Issue 6: format, run, print, preview, requests and their targets. Files go to a temp folder.</summary>
+    /// <summary>Format, run, print, preview, requests and their targets. Files go to a temp folder.</summary>
     [Collection("engine")]
     public class OutputTests : System.IDisposable
     {
