@@ -2,6 +2,9 @@ using System.Collections.Generic;
 using net.sf.jni4net.utils;
 namespace com.talnevia.report.engine
 {
+	/// <summary>
+	/// Formatted output returned by Layout.format; call dispose to release the Java-side resources.
+	/// </summary>
 	/// <java-name>
 	/// com/talnevia/report/engine/DocumentInterface
 	/// </java-name>
@@ -26,6 +29,10 @@ namespace com.talnevia.report.engine
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()I")]
 		int getPageHeight();
 		
+		/// <summary>
+		/// The int overloads take an argument and return a double, while the no-argument overloads
+		/// return int; both share the name, so the descriptor alone tells them apart.
+		/// </summary>
 		/// <java-name>
 		/// getPageHeight
 		/// </java-name>
