@@ -372,7 +372,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.DocumentInterface)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj))).dispose();
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj).dispose();
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -390,7 +390,7 @@ namespace com.talnevia.report.engine
 			{
 				// Java calling getPageOrientation on a .NET-backed document lands here and goes to
 				// the .NET implementation.
-				__ret = ((global::com.talnevia.report.engine.DocumentInterface)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj))).getPageOrientation();
+				__ret = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj).getPageOrientation();
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -407,7 +407,7 @@ namespace com.talnevia.report.engine
 			int __ret = default(int);
 			try
 			{
-				__ret = ((global::com.talnevia.report.engine.DocumentInterface)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj))).getPageHeight();
+				__ret = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj).getPageHeight();
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -425,7 +425,7 @@ namespace com.talnevia.report.engine
 			{
 				// par0 is passed unchanged to the .NET implementation. Any range checks on it
 				// belong to that implementation.
-				__ret = ((global::com.talnevia.report.engine.DocumentInterface)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj))).getPageHeight(par0);
+				__ret = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj).getPageHeight(par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -440,7 +440,7 @@ namespace com.talnevia.report.engine
 			double __ret = default(double);
 			try
 			{
-				__ret = ((global::com.talnevia.report.engine.DocumentInterface)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj))).getPageWidth(par0);
+				__ret = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj).getPageWidth(par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -455,7 +455,7 @@ namespace com.talnevia.report.engine
 			int __ret = default(int);
 			try
 			{
-				__ret = ((global::com.talnevia.report.engine.DocumentInterface)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj))).getPageWidth();
+				__ret = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj).getPageWidth();
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -470,7 +470,7 @@ namespace com.talnevia.report.engine
 			int __ret = default(int);
 			try
 			{
-				__ret = ((global::com.talnevia.report.engine.DocumentInterface)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj))).getPageCount();
+				__ret = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.DocumentInterface>(__env, @__obj).getPageCount();
 			}
 			catch (global::System.Exception __ex)
 			{

@@ -240,14 +240,14 @@ namespace com.talnevia.report.engine
 		}
 		
 		/// <summary>
-		/// Boolean getter. The JNI jboolean result is cast straight to bool.
+		/// Boolean getter. The JNI jboolean result is returned straight as bool.
 		/// </summary>
 		public unsafe global::System.Boolean isVisible()
 		{
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((bool)@__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_isVisible1));
+				 return @__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_isVisible1);
 			}
 		}
 		
@@ -260,7 +260,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((int)@__env.CallIntMethod(this, global::com.talnevia.report.engine.__Section.j4n_getColumns2));
+				 return @__env.CallIntMethod(this, global::com.talnevia.report.engine.__Section.j4n_getColumns2);
 			}
 		}
 		
@@ -290,7 +290,7 @@ namespace com.talnevia.report.engine
 			{
 				 // FullJ2C wraps the returned Java object as a .NET Component proxy, or unwraps it
 				 // if it was a .NET object handed to Java earlier.
-				 return ((global::com.talnevia.report.engine.Component)global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Section.j4n_getComponent4, global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(@par0))));
+				 return global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Section.j4n_getComponent4, global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(@par0)));
 			}
 		}
 		
@@ -318,7 +318,7 @@ namespace com.talnevia.report.engine
 			{
 				 // ArrayFullJ2C converts each element the same way FullJ2C converts a single
 				 // Component.
-				 return ((global::com.talnevia.report.engine.Component[])global::net.sf.jni4net.utils.Convertor.ArrayFullJ2C<global::com.talnevia.report.engine.Component[], global::com.talnevia.report.engine.Component>(@__env, @__env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Section.j4n_getComponents6)));
+				 return global::net.sf.jni4net.utils.Convertor.ArrayFullJ2C<global::com.talnevia.report.engine.Component[], global::com.talnevia.report.engine.Component>(@__env, @__env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Section.j4n_getComponents6));
 			}
 		}
 		
@@ -342,7 +342,7 @@ namespace com.talnevia.report.engine
 			{
 				 // StrongJ2Cp keeps the Java reference alive beyond the local frame, so the
 				 // returned object stays usable after the using block.
-				 return ((global::java.lang.Object)global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.lang.Object>(@__env, @__env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Section.j4n_getBorderColor8)));
+				 return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.lang.Object>(@__env, @__env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Section.j4n_getBorderColor8));
 			}
 		}
 		
@@ -404,7 +404,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((bool)@__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_canShrink13));
+				 return @__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_canShrink13);
 			}
 		}
 		
@@ -422,7 +422,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((bool)@__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_canGrow15));
+				 return @__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_canGrow15);
 			}
 		}
 		
@@ -443,7 +443,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((bool)@__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_isIncludeInSubreport17));
+				 return @__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_isIncludeInSubreport17);
 			}
 		}
 		
@@ -464,7 +464,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((int)@__env.CallIntMethod(this, global::com.talnevia.report.engine.__Section.j4n_getForceNewPage19));
+				 return @__env.CallIntMethod(this, global::com.talnevia.report.engine.__Section.j4n_getForceNewPage19);
 			}
 		}
 		
@@ -486,7 +486,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((int)@__env.CallIntMethod(this, global::com.talnevia.report.engine.__Section.j4n_getForceNewRowOrColumn21));
+				 return @__env.CallIntMethod(this, global::com.talnevia.report.engine.__Section.j4n_getForceNewRowOrColumn21);
 			}
 		}
 		
@@ -504,7 +504,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((bool)@__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_isKeepTogether23));
+				 return @__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_isKeepTogether23);
 			}
 		}
 		
@@ -522,7 +522,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((bool)@__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_isRepeatSection25));
+				 return @__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Section.j4n_isRepeatSection25);
 			}
 		}
 		
@@ -567,7 +567,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((int)@__env.CallIntMethod(this, global::com.talnevia.report.engine.__Section.j4n_getColumnLayout29));
+				 return @__env.CallIntMethod(this, global::com.talnevia.report.engine.__Section.j4n_getColumnLayout29);
 			}
 		}
 		
@@ -588,7 +588,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((int)@__env.CallIntMethod(this, global::com.talnevia.report.engine.__Section.j4n_getFillStyle31));
+				 return @__env.CallIntMethod(this, global::com.talnevia.report.engine.__Section.j4n_getFillStyle31);
 			}
 		}
 		
@@ -610,7 +610,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10))
 			{
-				 return ((global::java.lang.Object)global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.lang.Object>(@__env, @__env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Section.j4n_getFillColor33)));
+				 return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.lang.Object>(@__env, @__env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Section.j4n_getFillColor33));
 			}
 		}
 		
@@ -700,7 +700,7 @@ namespace com.talnevia.report.engine
 			{
 				// FullJ2C recovers the .NET Section object behind the Java handle, and StrongCp2J
 				// turns the .NET string result back into a Java reference.
-				@__return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getName())));
+				@__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getName());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -710,7 +710,7 @@ namespace com.talnevia.report.engine
 			}
 			// Reached both on success and after an exception. In the second case the JVM ignores
 			// the value and raises the pending exception.
-			return (global::net.sf.jni4net.utils.JniHandle)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -723,13 +723,13 @@ namespace com.talnevia.report.engine
 			bool @__return = false;
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).isVisible();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).isVisible();
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (bool)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -742,13 +742,13 @@ namespace com.talnevia.report.engine
 			int @__return = 0;
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getColumns();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getColumns();
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (int)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -760,7 +760,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setColumns(@par0);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setColumns(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -780,13 +780,13 @@ namespace com.talnevia.report.engine
 			{
 				// The result is converted back with FullC2J, so a Component that started life as a
 				// Java object returns as the same Java object.
-				@__return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.FullC2J<global::com.talnevia.report.engine.Component>(@__env, ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getComponent(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @par0)))));
+				@__return = global::net.sf.jni4net.utils.Convertor.FullC2J<global::com.talnevia.report.engine.Component>(@__env, global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getComponent(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @par0)));
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (global::net.sf.jni4net.utils.JniHandle)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -799,7 +799,7 @@ namespace com.talnevia.report.engine
 			double @__return = default(double);
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getHeight(@par0);
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getHeight(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -818,13 +818,13 @@ namespace com.talnevia.report.engine
 			try
 			{
 				// ArrayFullC2J converts each element with the same rules as FullC2J.
-				@__return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Component[], global::com.talnevia.report.engine.Component>(@__env, ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getComponents())));
+				@__return = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Component[], global::com.talnevia.report.engine.Component>(@__env, global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getComponents());
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (global::net.sf.jni4net.utils.JniHandle)@__return;
+			return @__return;
 		}
 		
 		private static void setVisible7(global::System.IntPtr @__envp, global::net.sf.jni4net.utils.JniLocalHandle @__obj, bool @par0)
@@ -832,7 +832,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setVisible(@par0);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setVisible(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -852,13 +852,13 @@ namespace com.talnevia.report.engine
 			{
 				// StrongCp2J returns the Java reference held by the proxy. Java then gets back the
 				// same object, not a copy.
-				@__return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getBorderColor())));
+				@__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getBorderColor());
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (global::net.sf.jni4net.utils.JniHandle)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -870,7 +870,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setBorderColor(global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.lang.Object>(@__env, @par0));
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setBorderColor(global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.lang.Object>(@__env, @par0));
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -887,7 +887,7 @@ namespace com.talnevia.report.engine
 			double @__return = default(double);
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getBorderThickness(@par0);
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getBorderThickness(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -904,7 +904,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setBorderThickness(@par0, @par1);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setBorderThickness(@par0, @par1);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -920,7 +920,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setCanShrink(@par0);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setCanShrink(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -937,13 +937,13 @@ namespace com.talnevia.report.engine
 			bool @__return = false;
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).canShrink();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).canShrink();
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (bool)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -954,7 +954,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setCanGrow(@par0);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setCanGrow(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -971,13 +971,13 @@ namespace com.talnevia.report.engine
 			bool @__return = false;
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).canGrow();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).canGrow();
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (bool)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -988,7 +988,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setHeight(@par0, @par1);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setHeight(@par0, @par1);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1005,13 +1005,13 @@ namespace com.talnevia.report.engine
 			bool @__return = false;
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).isIncludeInSubreport();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).isIncludeInSubreport();
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (bool)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -1022,7 +1022,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setIncludeInSubreport(@par0);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setIncludeInSubreport(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1039,13 +1039,13 @@ namespace com.talnevia.report.engine
 			int @__return = 0;
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getForceNewPage();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getForceNewPage();
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (int)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -1057,7 +1057,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setForceNewPage(@par0);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setForceNewPage(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1074,13 +1074,13 @@ namespace com.talnevia.report.engine
 			int @__return = 0;
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getForceNewRowOrColumn();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getForceNewRowOrColumn();
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (int)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -1091,7 +1091,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setForceNewRowOrColumn(@par0);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setForceNewRowOrColumn(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1108,13 +1108,13 @@ namespace com.talnevia.report.engine
 			bool @__return = false;
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).isKeepTogether();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).isKeepTogether();
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (bool)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -1125,7 +1125,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setKeepTogether(@par0);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setKeepTogether(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1142,13 +1142,13 @@ namespace com.talnevia.report.engine
 			bool @__return = false;
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).isRepeatSection();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).isRepeatSection();
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (bool)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -1159,7 +1159,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setRepeatSection(@par0);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setRepeatSection(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1176,7 +1176,7 @@ namespace com.talnevia.report.engine
 			double @__return = default(double);
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getColumnHeight(@par0);
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getColumnHeight(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1193,7 +1193,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setColumnHeight(@par0, @par1);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setColumnHeight(@par0, @par1);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1210,13 +1210,13 @@ namespace com.talnevia.report.engine
 			int @__return = 0;
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getColumnLayout();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getColumnLayout();
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (int)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -1227,7 +1227,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setColumnLayout(@par0);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setColumnLayout(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1244,13 +1244,13 @@ namespace com.talnevia.report.engine
 			int @__return = 0;
 			try
 			{
-				@__return = ((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getFillStyle();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getFillStyle();
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (int)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -1261,7 +1261,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setFillStyle(@par0);
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setFillStyle(@par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1278,13 +1278,13 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.utils.JniHandle @__return = default(global::net.sf.jni4net.utils.JniHandle);
 			try
 			{
-				@__return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).getFillColor())));
+				@__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).getFillColor());
 			}
 			catch (global::System.Exception __ex)
 			{
 				@__env.ThrowExisting(__ex);
 			}
-			return (global::net.sf.jni4net.utils.JniHandle)@__return;
+			return @__return;
 		}
 		
 		/// <summary>
@@ -1296,7 +1296,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			try
 			{
-				((global::com.talnevia.report.engine.Section)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj))).setFillColor(global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.lang.Object>(@__env, @par0));
+				global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Section>(@__env, @__obj).setFillColor(global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.lang.Object>(@__env, @par0));
 			}
 			catch (global::System.Exception __ex)
 			{
