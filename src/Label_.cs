@@ -46,7 +46,7 @@ using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
 // JNI treats an ID that belongs to another class, or to a field of another type, as undefined
 // behaviour rather than an error it reports. The ID, the class and the Get...Field variant must
 // always match.
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_INCHES36);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_INCHES36);
 }//using
 }//get
 }
@@ -55,7 +55,7 @@ public static int MM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_MM37);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_MM37);
 }//using
 }//get
 }
@@ -64,7 +64,7 @@ public static int POINTS {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_POINTS38);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_POINTS38);
 }//using
 }//get
 }
@@ -73,7 +73,7 @@ public static int PIXELS {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_PIXELS39);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_PIXELS39);
 }//using
 }//get
 }
@@ -88,7 +88,7 @@ public static int OPERATION_NONE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_NONE40);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_NONE40);
 }//using
 }//get
 }
@@ -97,7 +97,7 @@ public static int OPERATION_COUNT {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_COUNT41);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_COUNT41);
 }//using
 }//get
 }
@@ -106,7 +106,7 @@ public static int OPERATION_SUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_SUM42);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_SUM42);
 }//using
 }//get
 }
@@ -115,7 +115,7 @@ public static int OPERATION_AVG {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_AVG43);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_AVG43);
 }//using
 }//get
 }
@@ -124,7 +124,7 @@ public static int OPERATION_MIN {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_MIN44);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_MIN44);
 }//using
 }//get
 }
@@ -133,7 +133,7 @@ public static int OPERATION_MAX {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_MAX45);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_MAX45);
 }//using
 }//get
 }
@@ -142,7 +142,7 @@ public static int OPERATION_FIRST {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_FIRST46);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_FIRST46);
 }//using
 }//get
 }
@@ -151,7 +151,7 @@ public static int OPERATION_LAST {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_LAST47);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_LAST47);
 }//using
 }//get
 }
@@ -165,7 +165,7 @@ public static int OPERATION_VAR {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_VAR48);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_VAR48);
 }//using
 }//get
 }
@@ -174,7 +174,7 @@ public static int OPERATION_STDEV {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_STDEV49);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_STDEV49);
 }//using
 }//get
 }
@@ -183,7 +183,7 @@ public static int OPERATION_VARP {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_VARP50);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_VARP50);
 }//using
 }//get
 }
@@ -192,7 +192,7 @@ public static int OPERATION_STDEVP {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_STDEVP51);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_STDEVP51);
 }//using
 }//get
 }
@@ -201,7 +201,7 @@ public static int OPERATION_COUNTER {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_COUNTER52);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_OPERATION_COUNTER52);
 }//using
 }//get
 }
@@ -261,7 +261,7 @@ public static int HALIGN_LEFT {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_HALIGN_LEFT57);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_HALIGN_LEFT57);
 }//using
 }//get
 }
@@ -270,7 +270,7 @@ public static int HALIGN_CENTER {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_HALIGN_CENTER58);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_HALIGN_CENTER58);
 }//using
 }//get
 }
@@ -279,7 +279,7 @@ public static int HALIGN_RIGHT {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_HALIGN_RIGHT59);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_HALIGN_RIGHT59);
 }//using
 }//get
 }
@@ -292,7 +292,7 @@ public static int VALIGN_TOP {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_VALIGN_TOP60);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_VALIGN_TOP60);
 }//using
 }//get
 }
@@ -301,7 +301,7 @@ public static int VALIGN_CENTER {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_VALIGN_CENTER61);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_VALIGN_CENTER61);
 }//using
 }//get
 }
@@ -310,7 +310,7 @@ public static int VALIGN_BOTTOM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_VALIGN_BOTTOM62);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_VALIGN_BOTTOM62);
 }//using
 }//get
 }
@@ -324,7 +324,7 @@ public static int ROTATE_0 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ROTATE_063);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ROTATE_063);
 }//using
 }//get
 }
@@ -333,7 +333,7 @@ public static int ROTATE_90 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ROTATE_9064);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ROTATE_9064);
 }//using
 }//get
 }
@@ -342,7 +342,7 @@ public static int ROTATE_180 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ROTATE_18065);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ROTATE_18065);
 }//using
 }//get
 }
@@ -351,7 +351,7 @@ public static int ROTATE_270 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ROTATE_27066);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ROTATE_27066);
 }//using
 }//get
 }
@@ -364,7 +364,7 @@ public static int TEXTPOSITION_TOP {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_TEXTPOSITION_TOP67);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_TEXTPOSITION_TOP67);
 }//using
 }//get
 }
@@ -373,7 +373,7 @@ public static int TEXTPOSITION_BOTTOM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_TEXTPOSITION_BOTTOM68);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_TEXTPOSITION_BOTTOM68);
 }//using
 }//get
 }
@@ -386,7 +386,7 @@ public static int TEXTALIGN_LEFT {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_TEXTALIGN_LEFT69);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_TEXTALIGN_LEFT69);
 }//using
 }//get
 }
@@ -395,7 +395,7 @@ public static int TEXTALIGN_CENTER {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_TEXTALIGN_CENTER70);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_TEXTALIGN_CENTER70);
 }//using
 }//get
 }
@@ -404,7 +404,7 @@ public static int TEXTALIGN_RIGHT {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_TEXTALIGN_RIGHT71);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_TEXTALIGN_RIGHT71);
 }//using
 }//get
 }
@@ -417,7 +417,7 @@ public static int SCALEOPTION_ACTUALSIZE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_SCALEOPTION_ACTUALSIZE72);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_SCALEOPTION_ACTUALSIZE72);
 }//using
 }//get
 }
@@ -426,7 +426,7 @@ public static int SCALEOPTION_BESTFIT {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_SCALEOPTION_BESTFIT73);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_SCALEOPTION_BESTFIT73);
 }//using
 }//get
 }
@@ -439,7 +439,7 @@ public static int FILLSTYLE_TRANSPARENT {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FILLSTYLE_TRANSPARENT74);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FILLSTYLE_TRANSPARENT74);
 }//using
 }//get
 }
@@ -448,7 +448,7 @@ public static int FILLSTYLE_OPAQUE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FILLSTYLE_OPAQUE75);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FILLSTYLE_OPAQUE75);
 }//using
 }//get
 }
@@ -462,7 +462,7 @@ public static int ORIENTATION_PORTRAIT {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ORIENTATION_PORTRAIT76);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ORIENTATION_PORTRAIT76);
 }//using
 }//get
 }
@@ -471,7 +471,7 @@ public static int ORIENTATION_LANDSCAPE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ORIENTATION_LANDSCAPE77);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ORIENTATION_LANDSCAPE77);
 }//using
 }//get
 }
@@ -480,7 +480,7 @@ public static int ORIENTATION_PORTRAIT_CONTINUOUS {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ORIENTATION_PORTRAIT_CONTINUOUS78);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_ORIENTATION_PORTRAIT_CONTINUOUS78);
 }//using
 }//get
 }
@@ -492,7 +492,7 @@ public static int LAYOUT_NORMAL {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_LAYOUT_NORMAL79);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_LAYOUT_NORMAL79);
 }//using
 }//get
 }
@@ -501,7 +501,7 @@ public static int LAYOUT_STACKED {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_LAYOUT_STACKED80);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_LAYOUT_STACKED80);
 }//using
 }//get
 }
@@ -515,7 +515,7 @@ public static int FORCE_EJECT_NONE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FORCE_EJECT_NONE81);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FORCE_EJECT_NONE81);
 }//using
 }//get
 }
@@ -524,7 +524,7 @@ public static int FORCE_EJECT_BEFORE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FORCE_EJECT_BEFORE82);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FORCE_EJECT_BEFORE82);
 }//using
 }//get
 }
@@ -533,7 +533,7 @@ public static int FORCE_EJECT_AFTER {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FORCE_EJECT_AFTER83);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FORCE_EJECT_AFTER83);
 }//using
 }//get
 }
@@ -542,7 +542,7 @@ public static int FORCE_EJECT_BEFORE_AND_AFTER {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FORCE_EJECT_BEFORE_AND_AFTER84);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_FORCE_EJECT_BEFORE_AND_AFTER84);
 }//using
 }//get
 }
@@ -556,7 +556,7 @@ public static int BARCODE_SYMBOLOGY_ANKER_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ANKER_NO_CHECKSUM85);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ANKER_NO_CHECKSUM85);
 }//using
 }//get
 }
@@ -565,7 +565,7 @@ public static int BARCODE_SYMBOLOGY_ANKER_CRC8 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ANKER_CRC886);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ANKER_CRC886);
 }//using
 }//get
 }
@@ -574,7 +574,7 @@ public static int BARCODE_SYMBOLOGY_BOOKLAND {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_BOOKLAND87);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_BOOKLAND87);
 }//using
 }//get
 }
@@ -583,7 +583,7 @@ public static int BARCODE_SYMBOLOGY_BOOKLAND_5 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_BOOKLAND_588);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_BOOKLAND_588);
 }//using
 }//get
 }
@@ -592,7 +592,7 @@ public static int BARCODE_SYMBOLOGY_BOOKLAND_2 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_BOOKLAND_289);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_BOOKLAND_289);
 }//using
 }//get
 }
@@ -605,7 +605,7 @@ public static int BARCODE_SYMBOLOGY_CODABAR_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODABAR_NO_CHECKSUM90);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODABAR_NO_CHECKSUM90);
 }//using
 }//get
 }
@@ -614,7 +614,7 @@ public static int BARCODE_SYMBOLOGY_CODABAR_MOD16 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODABAR_MOD1691);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODABAR_MOD1691);
 }//using
 }//get
 }
@@ -626,7 +626,7 @@ public static int BARCODE_SYMBOLOGY_CODE_11_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_11_NO_CHECKSUM92);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_11_NO_CHECKSUM92);
 }//using
 }//get
 }
@@ -635,7 +635,7 @@ public static int BARCODE_SYMBOLOGY_CODE_11_ONE_MOD11 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_11_ONE_MOD1193);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_11_ONE_MOD1193);
 }//using
 }//get
 }
@@ -644,7 +644,7 @@ public static int BARCODE_SYMBOLOGY_CODE_11_TWO_MOD11 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_11_TWO_MOD1194);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_11_TWO_MOD1194);
 }//using
 }//get
 }
@@ -658,7 +658,7 @@ public static int BARCODE_SYMBOLOGY_CODE_128_AUTO_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128_AUTO_NO_CHECKSUM95);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128_AUTO_NO_CHECKSUM95);
 }//using
 }//get
 }
@@ -667,7 +667,7 @@ public static int BARCODE_SYMBOLOGY_CODE_128_AUTO_MOD103 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128_AUTO_MOD10396);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128_AUTO_MOD10396);
 }//using
 }//get
 }
@@ -676,7 +676,7 @@ public static int BARCODE_SYMBOLOGY_CODE_128A_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128A_NO_CHECKSUM97);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128A_NO_CHECKSUM97);
 }//using
 }//get
 }
@@ -685,7 +685,7 @@ public static int BARCODE_SYMBOLOGY_CODE_128A_MOD103 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128A_MOD10398);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128A_MOD10398);
 }//using
 }//get
 }
@@ -694,7 +694,7 @@ public static int BARCODE_SYMBOLOGY_CODE_128B_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128B_NO_CHECKSUM99);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128B_NO_CHECKSUM99);
 }//using
 }//get
 }
@@ -703,7 +703,7 @@ public static int BARCODE_SYMBOLOGY_CODE_128B_MOD103 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128B_MOD103100);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128B_MOD103100);
 }//using
 }//get
 }
@@ -712,7 +712,7 @@ public static int BARCODE_SYMBOLOGY_CODE_128C_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128C_NO_CHECKSUM101);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128C_NO_CHECKSUM101);
 }//using
 }//get
 }
@@ -721,7 +721,7 @@ public static int BARCODE_SYMBOLOGY_CODE_128C_MOD103 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128C_MOD103102);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_128C_MOD103102);
 }//using
 }//get
 }
@@ -734,7 +734,7 @@ public static int BARCODE_SYMBOLOGY_CODE_39_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_39_NO_CHECKSUM103);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_39_NO_CHECKSUM103);
 }//using
 }//get
 }
@@ -743,7 +743,7 @@ public static int BARCODE_SYMBOLOGY_CODE_39_MOD43 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_39_MOD43104);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_39_MOD43104);
 }//using
 }//get
 }
@@ -752,7 +752,7 @@ public static int BARCODE_SYMBOLOGY_CODE_39_MOD7 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_39_MOD7105);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_39_MOD7105);
 }//using
 }//get
 }
@@ -761,7 +761,7 @@ public static int BARCODE_SYMBOLOGY_EXTENDED_CODE_39_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EXTENDED_CODE_39_NO_CHECKSUM106);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EXTENDED_CODE_39_NO_CHECKSUM106);
 }//using
 }//get
 }
@@ -770,7 +770,7 @@ public static int BARCODE_SYMBOLOGY_EXTENDED_CODE_39_MOD43 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EXTENDED_CODE_39_MOD43107);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EXTENDED_CODE_39_MOD43107);
 }//using
 }//get
 }
@@ -782,7 +782,7 @@ public static int BARCODE_SYMBOLOGY_CODE_93_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_93_NO_CHECKSUM108);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_93_NO_CHECKSUM108);
 }//using
 }//get
 }
@@ -791,7 +791,7 @@ public static int BARCODE_SYMBOLOGY_CODE_93_MOD47 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_93_MOD47109);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE_93_MOD47109);
 }//using
 }//get
 }
@@ -800,7 +800,7 @@ public static int BARCODE_SYMBOLOGY_FULL_CODE_93_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_FULL_CODE_93_NO_CHECKSUM110);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_FULL_CODE_93_NO_CHECKSUM110);
 }//using
 }//get
 }
@@ -809,7 +809,7 @@ public static int BARCODE_SYMBOLOGY_FULL_CODE_93_MOD47 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_FULL_CODE_93_MOD47111);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_FULL_CODE_93_MOD47111);
 }//using
 }//get
 }
@@ -822,7 +822,7 @@ public static int BARCODE_SYMBOLOGY_EAN13 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN13112);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN13112);
 }//using
 }//get
 }
@@ -831,7 +831,7 @@ public static int BARCODE_SYMBOLOGY_EAN13_5 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN13_5113);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN13_5113);
 }//using
 }//get
 }
@@ -840,7 +840,7 @@ public static int BARCODE_SYMBOLOGY_EAN13_2 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN13_2114);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN13_2114);
 }//using
 }//get
 }
@@ -849,7 +849,7 @@ public static int BARCODE_SYMBOLOGY_EAN8 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN8115);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN8115);
 }//using
 }//get
 }
@@ -858,7 +858,7 @@ public static int BARCODE_SYMBOLOGY_EAN8_5 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN8_5116);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN8_5116);
 }//using
 }//get
 }
@@ -867,7 +867,7 @@ public static int BARCODE_SYMBOLOGY_EAN8_2 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN8_2117);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_EAN8_2117);
 }//using
 }//get
 }
@@ -880,7 +880,7 @@ public static int BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_NO_CHECKSUM118);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_NO_CHECKSUM118);
 }//using
 }//get
 }
@@ -889,7 +889,7 @@ public static int BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_MOD10 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_MOD10119);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_MOD10119);
 }//using
 }//get
 }
@@ -898,7 +898,7 @@ public static int BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_NO_CHECKSUM120);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_NO_CHECKSUM120);
 }//using
 }//get
 }
@@ -907,7 +907,7 @@ public static int BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_MOD10 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_MOD10121);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_MOD10121);
 }//using
 }//get
 }
@@ -916,7 +916,7 @@ public static int BARCODE_SYMBOLOGY_ISBN {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISBN122);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISBN122);
 }//using
 }//get
 }
@@ -925,7 +925,7 @@ public static int BARCODE_SYMBOLOGY_ISBN_5 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISBN_5123);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISBN_5123);
 }//using
 }//get
 }
@@ -934,7 +934,7 @@ public static int BARCODE_SYMBOLOGY_ISBN_2 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISBN_2124);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISBN_2124);
 }//using
 }//get
 }
@@ -943,7 +943,7 @@ public static int BARCODE_SYMBOLOGY_ISSN {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISSN125);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISSN125);
 }//using
 }//get
 }
@@ -952,7 +952,7 @@ public static int BARCODE_SYMBOLOGY_ISSN_5 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISSN_5126);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISSN_5126);
 }//using
 }//get
 }
@@ -961,7 +961,7 @@ public static int BARCODE_SYMBOLOGY_ISSN_2 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISSN_2127);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ISSN_2127);
 }//using
 }//get
 }
@@ -970,7 +970,7 @@ public static int BARCODE_SYMBOLOGY_JAN13 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN13128);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN13128);
 }//using
 }//get
 }
@@ -979,7 +979,7 @@ public static int BARCODE_SYMBOLOGY_JAN13_5 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN13_5129);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN13_5129);
 }//using
 }//get
 }
@@ -988,7 +988,7 @@ public static int BARCODE_SYMBOLOGY_JAN13_2 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN13_2130);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN13_2130);
 }//using
 }//get
 }
@@ -997,7 +997,7 @@ public static int BARCODE_SYMBOLOGY_JAN8 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN8131);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN8131);
 }//using
 }//get
 }
@@ -1006,7 +1006,7 @@ public static int BARCODE_SYMBOLOGY_JAN8_5 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN8_5132);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN8_5132);
 }//using
 }//get
 }
@@ -1015,7 +1015,7 @@ public static int BARCODE_SYMBOLOGY_JAN8_2 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN8_2133);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_JAN8_2133);
 }//using
 }//get
 }
@@ -1024,7 +1024,7 @@ public static int BARCODE_SYMBOLOGY_MATRIX_2_of_5_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MATRIX_2_of_5_NO_CHECKSUM134);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MATRIX_2_of_5_NO_CHECKSUM134);
 }//using
 }//get
 }
@@ -1033,7 +1033,7 @@ public static int BARCODE_SYMBOLOGY_MATRIX_2_of_5_MOD10 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MATRIX_2_of_5_MOD10135);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MATRIX_2_of_5_MOD10135);
 }//using
 }//get
 }
@@ -1046,7 +1046,7 @@ public static int BARCODE_SYMBOLOGY_MSI_CODE_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MSI_CODE_NO_CHECKSUM136);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MSI_CODE_NO_CHECKSUM136);
 }//using
 }//get
 }
@@ -1055,7 +1055,7 @@ public static int BARCODE_SYMBOLOGY_MSI_CODE_MOD10 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD10137);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD10137);
 }//using
 }//get
 }
@@ -1064,7 +1064,7 @@ public static int BARCODE_SYMBOLOGY_MSI_CODE_MOD11 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD11138);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD11138);
 }//using
 }//get
 }
@@ -1073,7 +1073,7 @@ public static int BARCODE_SYMBOLOGY_MSI_CODE_MOD11_10 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD11_10139);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD11_10139);
 }//using
 }//get
 }
@@ -1082,7 +1082,7 @@ public static int BARCODE_SYMBOLOGY_MSI_CODE_MOD10_10 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD10_10140);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD10_10140);
 }//using
 }//get
 }
@@ -1091,7 +1091,7 @@ public static int BARCODE_SYMBOLOGY_OPC_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_OPC_NO_CHECKSUM141);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_OPC_NO_CHECKSUM141);
 }//using
 }//get
 }
@@ -1100,7 +1100,7 @@ public static int BARCODE_SYMBOLOGY_OPC_212_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_OPC_212_CHECKSUM142);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_OPC_212_CHECKSUM142);
 }//using
 }//get
 }
@@ -1109,7 +1109,7 @@ public static int BARCODE_SYMBOLOGY_PLESSEY_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_PLESSEY_NO_CHECKSUM143);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_PLESSEY_NO_CHECKSUM143);
 }//using
 }//get
 }
@@ -1118,7 +1118,7 @@ public static int BARCODE_SYMBOLOGY_PLESSEY_CRC8 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_PLESSEY_CRC8144);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_PLESSEY_CRC8144);
 }//using
 }//get
 }
@@ -1127,7 +1127,7 @@ public static int BARCODE_SYMBOLOGY_SCC_14_I2_5_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SCC_14_I2_5_NO_CHECKSUM145);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SCC_14_I2_5_NO_CHECKSUM145);
 }//using
 }//get
 }
@@ -1136,7 +1136,7 @@ public static int BARCODE_SYMBOLOGY_SCC_14_I2_5_MOD10 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SCC_14_I2_5_MOD10146);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SCC_14_I2_5_MOD10146);
 }//using
 }//get
 }
@@ -1145,7 +1145,7 @@ public static int BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_NO_CHECKSUM147);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_NO_CHECKSUM147);
 }//using
 }//get
 }
@@ -1154,7 +1154,7 @@ public static int BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_MOD103 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_MOD103148);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_MOD103148);
 }//using
 }//get
 }
@@ -1163,7 +1163,7 @@ public static int BARCODE_SYMBOLOGY_SSCC_18_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SSCC_18_NO_CHECKSUM149);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SSCC_18_NO_CHECKSUM149);
 }//using
 }//get
 }
@@ -1172,7 +1172,7 @@ public static int BARCODE_SYMBOLOGY_SSCC_18_MOD103 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SSCC_18_MOD103150);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SSCC_18_MOD103150);
 }//using
 }//get
 }
@@ -1181,7 +1181,7 @@ public static int BARCODE_SYMBOLOGY_STANDARD_2_of_5_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_STANDARD_2_of_5_NO_CHECKSUM151);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_STANDARD_2_of_5_NO_CHECKSUM151);
 }//using
 }//get
 }
@@ -1190,7 +1190,7 @@ public static int BARCODE_SYMBOLOGY_STANDARD_2_of_5_MOD10 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_STANDARD_2_of_5_MOD10152);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_STANDARD_2_of_5_MOD10152);
 }//using
 }//get
 }
@@ -1199,7 +1199,7 @@ public static int BARCODE_SYMBOLOGY_UCC_EAN_128_NO_CHECKSUM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UCC_EAN_128_NO_CHECKSUM153);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UCC_EAN_128_NO_CHECKSUM153);
 }//using
 }//get
 }
@@ -1208,7 +1208,7 @@ public static int BARCODE_SYMBOLOGY_UCC_EAN_128_MOD103 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UCC_EAN_128_MOD103154);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UCC_EAN_128_MOD103154);
 }//using
 }//get
 }
@@ -1217,7 +1217,7 @@ public static int BARCODE_SYMBOLOGY_UPCA {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCA155);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCA155);
 }//using
 }//get
 }
@@ -1226,7 +1226,7 @@ public static int BARCODE_SYMBOLOGY_UPCA_5 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCA_5156);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCA_5156);
 }//using
 }//get
 }
@@ -1235,7 +1235,7 @@ public static int BARCODE_SYMBOLOGY_UPCA_2 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCA_2157);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCA_2157);
 }//using
 }//get
 }
@@ -1244,7 +1244,7 @@ public static int BARCODE_SYMBOLOGY_UPCE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCE158);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCE158);
 }//using
 }//get
 }
@@ -1253,7 +1253,7 @@ public static int BARCODE_SYMBOLOGY_UPCE_5 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCE_5159);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCE_5159);
 }//using
 }//get
 }
@@ -1262,7 +1262,7 @@ public static int BARCODE_SYMBOLOGY_UPCE_2 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCE_2160);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_UPCE_2160);
 }//using
 }//get
 }
@@ -1275,7 +1275,7 @@ public static int BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_LEITCODE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_LEITCODE161);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_LEITCODE161);
 }//using
 }//get
 }
@@ -1284,7 +1284,7 @@ public static int BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_IDENTCODE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_IDENTCODE162);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_IDENTCODE162);
 }//using
 }//get
 }
@@ -1293,7 +1293,7 @@ public static int BARCODE_SYMBOLOGY_CODE39_FRENCH_POST {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE39_FRENCH_POST163);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE39_FRENCH_POST163);
 }//using
 }//get
 }
@@ -1302,7 +1302,7 @@ public static int BARCODE_SYMBOLOGY_CODE39_DANISH_POST {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE39_DANISH_POST164);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE39_DANISH_POST164);
 }//using
 }//get
 }
@@ -1311,7 +1311,7 @@ public static int BARCODE_SYMBOLOGY_ITF5_USPS_TRAY_LABEL {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ITF5_USPS_TRAY_LABEL165);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ITF5_USPS_TRAY_LABEL165);
 }//using
 }//get
 }
@@ -1320,7 +1320,7 @@ public static int BARCODE_SYMBOLOGY_ITF5_USPS_SACK_LABEL {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ITF5_USPS_SACK_LABEL166);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_ITF5_USPS_SACK_LABEL166);
 }//using
 }//get
 }
@@ -1329,7 +1329,7 @@ public static int BARCODE_SYMBOLOGY_CODE128C_SWISS_POST {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE128C_SWISS_POST167);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODE128C_SWISS_POST167);
 }//using
 }//get
 }
@@ -1343,7 +1343,7 @@ public static int BARCODE_SYMBOLOGY_MAXICODE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MAXICODE168);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_MAXICODE168);
 }//using
 }//get
 }
@@ -1352,7 +1352,7 @@ public static int BARCODE_SYMBOLOGY_PDF417 {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_PDF417169);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_PDF417169);
 }//using
 }//get
 }
@@ -1361,7 +1361,7 @@ public static int BARCODE_SYMBOLOGY_DATAMATRIX {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_DATAMATRIX170);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_DATAMATRIX170);
 }//using
 }//get
 }
@@ -1370,7 +1370,7 @@ public static int BARCODE_SYMBOLOGY_FIM {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_FIM171);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_FIM171);
 }//using
 }//get
 }
@@ -1379,7 +1379,7 @@ public static int BARCODE_SYMBOLOGY_PLANET {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_PLANET172);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_PLANET172);
 }//using
 }//get
 }
@@ -1388,7 +1388,7 @@ public static int BARCODE_SYMBOLOGY_POSTNET {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_POSTNET173);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_POSTNET173);
 }//using
 }//get
 }
@@ -1397,7 +1397,7 @@ public static int BARCODE_SYMBOLOGY_4STATE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE174);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE174);
 }//using
 }//get
 }
@@ -1406,7 +1406,7 @@ public static int BARCODE_SYMBOLOGY_4STATE_UK_POST {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_UK_POST175);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_UK_POST175);
 }//using
 }//get
 }
@@ -1415,7 +1415,7 @@ public static int BARCODE_SYMBOLOGY_4STATE_AUSTRALIAN_POST {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_AUSTRALIAN_POST176);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_AUSTRALIAN_POST176);
 }//using
 }//get
 }
@@ -1424,7 +1424,7 @@ public static int BARCODE_SYMBOLOGY_4STATE_CANADIAN_POST {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_CANADIAN_POST177);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_CANADIAN_POST177);
 }//using
 }//get
 }
@@ -1433,7 +1433,7 @@ public static int BARCODE_SYMBOLOGY_4STATE_SINGAPORE_POST {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_SINGAPORE_POST178);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_SINGAPORE_POST178);
 }//using
 }//get
 }
@@ -1442,7 +1442,7 @@ public static int BARCODE_SYMBOLOGY_4STATE_KIX_DUTCH_POST {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_KIX_DUTCH_POST179);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_KIX_DUTCH_POST179);
 }//using
 }//get
 }
@@ -1451,7 +1451,7 @@ public static int BARCODE_SYMBOLOGY_4STATE_USPS_INTELLIGENT_MAIL {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_USPS_INTELLIGENT_MAIL180);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_4STATE_USPS_INTELLIGENT_MAIL180);
 }//using
 }//get
 }
@@ -1460,7 +1460,7 @@ public static int BARCODE_SYMBOLOGY_QRCODE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_QRCODE181);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_QRCODE181);
 }//using
 }//get
 }
@@ -1469,7 +1469,7 @@ public static int BARCODE_SYMBOLOGY_AZTEC {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_AZTEC182);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_AZTEC182);
 }//using
 }//get
 }
@@ -1478,7 +1478,7 @@ public static int BARCODE_SYMBOLOGY_CODABLOCKF {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODABLOCKF183);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CODABLOCKF183);
 }//using
 }//get
 }
@@ -1487,7 +1487,7 @@ public static int BARCODE_SYMBOLOGY_SUPERCODE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SUPERCODE184);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_SUPERCODE184);
 }//using
 }//get
 }
@@ -1496,7 +1496,7 @@ public static int BARCODE_SYMBOLOGY_POSICODE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_POSICODE185);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_POSICODE185);
 }//using
 }//get
 }
@@ -1505,7 +1505,7 @@ public static int BARCODE_SYMBOLOGY_CHANNELCODE {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CHANNELCODE186);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_BARCODE_SYMBOLOGY_CHANNELCODE186);
 }//using
 }//get
 }
@@ -1519,7 +1519,7 @@ public static int PROPAGATE_CHANGE_TO_THE_RIGHT_AND_BELOW {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_PROPAGATE_CHANGE_TO_THE_RIGHT_AND_BELOW187);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_PROPAGATE_CHANGE_TO_THE_RIGHT_AND_BELOW187);
 }//using
 }//get
 }
@@ -1528,7 +1528,7 @@ public static int PROPAGATE_CHANGE_TO_THE_RIGHT_ONLY {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_PROPAGATE_CHANGE_TO_THE_RIGHT_ONLY188);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_PROPAGATE_CHANGE_TO_THE_RIGHT_ONLY188);
 }//using
 }//get
 }
@@ -1537,7 +1537,7 @@ public static int PROPAGATE_CHANGE_BELOW_ONLY {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_PROPAGATE_CHANGE_BELOW_ONLY189);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_PROPAGATE_CHANGE_BELOW_ONLY189);
 }//using
 }//get
 }
@@ -1546,7 +1546,7 @@ public static int PROPAGATE_CHANGE_NO {
 get {
 global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 using(new global::net.sf.jni4net.jni.LocalFrame(__env,10)){
-return (int)__env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_PROPAGATE_CHANGE_NO190);
+return __env.GetStaticIntField(com.talnevia.report.engine.__Label.staticClass, com.talnevia.report.engine.__Label.j4n_PROPAGATE_CHANGE_NO190);
 }//using
 }//get
 }
