@@ -270,7 +270,7 @@ namespace com.talnevia.report.engine {
 				global::com.talnevia.report.engine.RuntimeInterface @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.RuntimeInterface>(__jni, @__obj);
 				// The desktop is passed back as a strong reference, not through the full
 				// conversion used by getProperty, so it crosses as the plain object it already is.
-				__return_val = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(@__real.getDesktop());
+				__return_val = global::net.sf.jni4net.utils.Convertor.StrongCp2J(@__real.getDesktop());
 			} catch (global::System.Exception __ex) {
 				__jni.ThrowExisting(__ex);
 			}

@@ -458,7 +458,7 @@ namespace com.talnevia.report.engine
             {
                 // StrongCp2J turns the .NET-side object into a Java reference for the caller. A
                 // null colour becomes a null handle.
-                return (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getBarTextColor());
+                return global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getBarTextColor());
             }
             catch (global::System.Exception __ex)
             {
@@ -1033,7 +1033,7 @@ namespace com.talnevia.report.engine
             try
             {
                 // A null version string comes back as a null handle.
-                return (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getQRCodeVersion());
+                return global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getQRCodeVersion());
             }
             catch (global::System.Exception __ex)
             {
@@ -1071,7 +1071,7 @@ namespace com.talnevia.report.engine
             global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
             try
             {
-                return (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getQRCodeECCLevel());
+                return global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getQRCodeECCLevel());
             }
             catch (global::System.Exception __ex)
             {
@@ -1108,7 +1108,7 @@ namespace com.talnevia.report.engine
             global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
             try
             {
-                return (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getAztecFormat());
+                return global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getAztecFormat());
             }
             catch (global::System.Exception __ex)
             {

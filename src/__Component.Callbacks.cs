@@ -97,8 +97,8 @@ namespace com.talnevia.report.engine
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
 				// StrongCp2J converts the managed object into a Java reference that can be handed
-				// back to the caller. The cast to JniHandle only matches the declared return type.
-				__return = (net.sf.jni4net.utils.JniHandle)net.sf.jni4net.utils.Convertor.StrongCp2J(self.getBackgroundColor());
+				// back to the caller.
+				__return = net.sf.jni4net.utils.Convertor.StrongCp2J(self.getBackgroundColor());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -161,7 +161,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
-				__return = (net.sf.jni4net.utils.JniHandle)net.sf.jni4net.utils.Convertor.StrongCp2J(self.getSampleValue());
+				__return = net.sf.jni4net.utils.Convertor.StrongCp2J(self.getSampleValue());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -196,7 +196,7 @@ namespace com.talnevia.report.engine
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
 			// False is only a placeholder for the failure path. If isHideDuplicates throws, the
 			// pending Java exception replaces this result on the Java side.
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -240,7 +240,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
-				__return = (net.sf.jni4net.utils.JniHandle)net.sf.jni4net.utils.Convertor.StrongCp2J(self.getFormatLocale());
+				__return = net.sf.jni4net.utils.Convertor.StrongCp2J(self.getFormatLocale());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -263,13 +263,11 @@ namespace com.talnevia.report.engine
 			// Zero is returned only when the call throws, and then together with a pending Java
 			// exception. A zero border thickness from this method alone does not mean the border
 			// is absent.
-			double __return = (double)0;
+			double __return = 0;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
-				// The doubled cast does not change the value. The result is already a double and
-				// is returned as is.
-				__return = (double)(double)self.getBorderThickness(par0);
+				__return = self.getBorderThickness(par0);
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -310,7 +308,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
-				__return = (net.sf.jni4net.utils.JniHandle)net.sf.jni4net.utils.Convertor.StrongCp2J(self.getPreferredBounds(par0));
+				__return = net.sf.jni4net.utils.Convertor.StrongCp2J(self.getPreferredBounds(par0));
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -349,7 +347,7 @@ namespace com.talnevia.report.engine
 		private static double getBarHeight25(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj, int par0)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			double __return = (double)0;
+			double __return = 0;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -374,7 +372,7 @@ namespace com.talnevia.report.engine
 		private static double getRotation26(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			double __return = (double)0;
+			double __return = 0;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -415,7 +413,7 @@ namespace com.talnevia.report.engine
 		private static bool isWordWrap28(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -458,7 +456,7 @@ namespace com.talnevia.report.engine
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
 			// Zero is also returned when getVAlign throws, so it cannot be read as an alignment
 			// value unless no Java exception is pending.
-			int __return = (int)0;
+			int __return = 0;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -516,7 +514,7 @@ namespace com.talnevia.report.engine
 		private static bool canShrink33(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -536,7 +534,7 @@ namespace com.talnevia.report.engine
 		private static int getRotate34(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			int __return = (int)0;
+			int __return = 0;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -577,7 +575,7 @@ namespace com.talnevia.report.engine
 		private static bool canGrow36(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -601,7 +599,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
-				__return = (net.sf.jni4net.utils.JniHandle)net.sf.jni4net.utils.Convertor.StrongCp2J(self.getBarType());
+				__return = net.sf.jni4net.utils.Convertor.StrongCp2J(self.getBarType());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -655,7 +653,7 @@ namespace com.talnevia.report.engine
 		private static int getHAlign40(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			int __return = (int)0;
+			int __return = 0;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -747,7 +745,7 @@ namespace com.talnevia.report.engine
 		private static double getBarRatio45(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			double __return = (double)0;
+			double __return = 0;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -788,7 +786,7 @@ namespace com.talnevia.report.engine
 		private static double getBarTextGap47(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj, int par0)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			double __return = (double)0;
+			double __return = 0;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -829,7 +827,7 @@ namespace com.talnevia.report.engine
 		private static int getPdfColumns49(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			int __return = (int)0;
+			int __return = 0;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -866,7 +864,7 @@ namespace com.talnevia.report.engine
 		private static int getPdfRows51(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			int __return = (int)0;
+			int __return = 0;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -908,7 +906,7 @@ namespace com.talnevia.report.engine
 		private static bool isShapeClosed53(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -928,7 +926,7 @@ namespace com.talnevia.report.engine
 		private static bool isPicture54(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -948,7 +946,7 @@ namespace com.talnevia.report.engine
 		private static bool isLine55(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -968,7 +966,7 @@ namespace com.talnevia.report.engine
 		private static bool isRectangle56(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -988,7 +986,7 @@ namespace com.talnevia.report.engine
 		private static bool isEllipse57(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -1008,7 +1006,7 @@ namespace com.talnevia.report.engine
 		private static bool isPolygon58(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -1028,7 +1026,7 @@ namespace com.talnevia.report.engine
 		private static bool isBarCode59(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -1048,7 +1046,7 @@ namespace com.talnevia.report.engine
 		private static bool isTextField60(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -1068,7 +1066,7 @@ namespace com.talnevia.report.engine
 		private static bool isStyledText61(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -1088,7 +1086,7 @@ namespace com.talnevia.report.engine
 		private static bool isSubreport62(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -1133,7 +1131,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
-				__return = (net.sf.jni4net.utils.JniHandle)net.sf.jni4net.utils.Convertor.StrongCp2J(self.getFormatDataType());
+				__return = net.sf.jni4net.utils.Convertor.StrongCp2J(self.getFormatDataType());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1172,7 +1170,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
-				__return = (net.sf.jni4net.utils.JniHandle)net.sf.jni4net.utils.Convertor.StrongCp2J(self.getFormatPattern());
+				__return = net.sf.jni4net.utils.Convertor.StrongCp2J(self.getFormatPattern());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -1207,7 +1205,7 @@ namespace com.talnevia.report.engine
 		private static bool isBackgroundOpaque68(global::System.IntPtr __envp, net.sf.jni4net.utils.JniLocalHandle __obj)
 		{
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
-			bool __return = (bool)false;
+			bool __return = false;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);
@@ -1254,7 +1252,7 @@ namespace com.talnevia.report.engine
 			net.sf.jni4net.jni.JNIEnv __env = net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
 			// Zero is returned on failure as well as whenever getPropagateChange really yields
 			// zero. Only the pending-exception state tells the two apart.
-			int __return = (int)0;
+			int __return = 0;
 			try
 			{
 				global::com.talnevia.report.engine.Component self = net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj);

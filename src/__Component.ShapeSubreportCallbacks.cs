@@ -45,7 +45,7 @@ namespace com.talnevia.report.engine {
                 // Resolves the Java-side object back to its .NET Component, then converts the
                 // returned .NET string to a Java string; a null string is passed through as a null
                 // handle.
-                @return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__obj).getCharsetEncoding())));
+                @return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__obj).getCharsetEncoding());
             }
             catch (System.Exception __ex) {
                 // This only marks the exception as pending in the JVM; control still reaches the
@@ -119,7 +119,7 @@ namespace com.talnevia.report.engine {
                 global::com.talnevia.report.engine.Component @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__obj);
                 // The whole array is copied into a new Java array, so changes Java makes to the
                 // result do not reach the component's own points.
-                @return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayStrongCp2J<global::java.lang.Object[]>(@__env, @__real.getShapePoints(@par0))));
+                @return = global::net.sf.jni4net.utils.Convertor.ArrayStrongCp2J<global::java.lang.Object[]>(@__env, @__real.getShapePoints(@par0));
             }
             catch (System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -218,7 +218,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle @return;
             @return = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                @return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__obj).getSubreportSource())));
+                @return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__obj).getSubreportSource());
             }
             catch (System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -288,7 +288,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle @return;
             @return = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                @return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__obj).getSubreportPassing())));
+                @return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__obj).getSubreportPassing());
             }
             catch (System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -316,7 +316,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle @return;
             @return = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                @return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__obj).getSubreportReceiving())));
+                @return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__obj).getSubreportReceiving());
             }
             catch (System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -345,7 +345,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle @return;
             @return = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                @return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__obj).getSubreportFilterBy())));
+                @return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(@__env, @__obj).getSubreportFilterBy());
             }
             catch (System.Exception __ex) {
                 @__env.ThrowExisting(__ex);

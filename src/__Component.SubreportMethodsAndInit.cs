@@ -293,7 +293,7 @@ namespace com.talnevia.report.engine
                 // __obj is a local handle that is valid only for this call. FullJ2C maps it to the
                 // CLR object that implements Component. The string that getName returns is
                 // converted to a Java string handle before the handle is passed back.
-                return_ = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getName());
+                return_ = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getName());
             }
             catch (global::System.Exception __ex) {
                 // A CLR exception must not unwind into the JVM. ThrowExisting turns it into a
@@ -310,7 +310,7 @@ namespace com.talnevia.report.engine
             global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
             global::net.sf.jni4net.utils.JniHandle return_ = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                return_ = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getValue());
+                return_ = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getValue());
             }
             catch (global::System.Exception __ex) {
                 // Same pattern as in getName0: the exception is turned into a pending Java
@@ -367,7 +367,7 @@ namespace com.talnevia.report.engine
             global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
             global::net.sf.jni4net.utils.JniHandle return_ = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                return_ = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getColor());
+                return_ = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getColor());
             }
             catch (global::System.Exception __ex) {
                 __env.ThrowExisting(__ex);
@@ -383,7 +383,7 @@ namespace com.talnevia.report.engine
             global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.Wrap(__envp);
             global::net.sf.jni4net.utils.JniHandle return_ = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                return_ = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getFont());
+                return_ = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Component>(__env, __obj).getFont());
             }
             catch (global::System.Exception __ex) {
                 __env.ThrowExisting(__ex);

@@ -507,10 +507,9 @@ namespace com.talnevia.report.engine {
             // while the exception is pending, and Java sees the exception instead of the value.
             global::net.sf.jni4net.utils.JniHandle __return = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                // FullJ2C resolves the Java handle back to the CLR implementation. The
-                // java.lang.String result is cast to IJvmProxy so StrongCp2J can hand its existing
-                // Java reference back.
-                __return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.ConvertTo>(@__env, @__obj).getName())))));
+                // FullJ2C resolves the Java handle back to the CLR implementation. StrongCp2J hands
+                // the existing Java reference of the java.lang.String result back.
+                __return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.ConvertTo>(@__env, @__obj).getName());
             }
             catch (global::System.Exception __ex) {
                 // No CLR exception may cross the native boundary. It is turned into a pending Java
@@ -546,9 +545,7 @@ namespace com.talnevia.report.engine {
             // Defaults to false, which Java receives only together with a pending exception.
             bool __return = default(bool);
             try {
-                // The cast to bool is redundant but harmless, since the interface already returns
-                // bool.
-                __return = ((bool)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.ConvertTo>(@__env, @__obj).isEnabled()));
+                __return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.ConvertTo>(@__env, @__obj).isEnabled();
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -585,7 +582,7 @@ namespace com.talnevia.report.engine {
                 global::com.talnevia.report.engine.ConvertTo @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.ConvertTo>(@__env, @__obj);
                 // FullC2J is used for the returned value because it may be a CLR object that needs
                 // a Java wrapper, or a Java proxy whose reference can be handed back directly.
-                __return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.FullC2J<global::java.lang.Object>(@__env, @__real.getSetting(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @par0)))));
+                __return = global::net.sf.jni4net.utils.Convertor.FullC2J<global::java.lang.Object>(@__env, @__real.getSetting(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @par0)));
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -601,10 +598,9 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             global::net.sf.jni4net.utils.JniHandle __return = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                // The Hashtable returned by the CLR side must already be a Java proxy. The cast to
-                // IJvmProxy fails for anything else, and that failure is reported to Java as an
-                // exception.
-                __return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.ConvertTo>(@__env, @__obj).getSettings())))));
+                // The Hashtable returned by the CLR side is a Java proxy, and StrongCp2J hands its
+                // existing Java reference back.
+                __return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.ConvertTo>(@__env, @__obj).getSettings());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);

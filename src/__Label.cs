@@ -460,14 +460,14 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv _env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(_env, 20)) {
                 // The two interface arguments use full conversion, so a .NET implementation can be
-                // passed in and called back from Java. The Hashtables must already be JVM proxies,
-                // because the cast to IJvmProxy throws for any other object.
+                // passed in and called back from Java. The Hashtables are JVM proxies and are
+                // passed as they are.
                 _env.CallVoidMethod(this, global::com.talnevia.report.engine.__Label.j4n_run0, new global::net.sf.jni4net.jni.Value[] {
                             global::net.sf.jni4net.utils.Convertor.ParFullC2J<com.talnevia.report.engine.RuntimeInterface>(_env, par0),
                             global::net.sf.jni4net.utils.Convertor.ParFullC2J<com.talnevia.report.engine.StatusInterface>(_env, par1),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par2),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par3),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par4)});
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par2),
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par3),
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par4)});
             }
         }
 
@@ -488,9 +488,9 @@ namespace com.talnevia.report.engine {
                 return global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.DocumentInterface>(_env, _env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Label.j4n_format2, new global::net.sf.jni4net.jni.Value[] {
                             global::net.sf.jni4net.utils.Convertor.ParFullC2J<com.talnevia.report.engine.RuntimeInterface>(_env, par0),
                             global::net.sf.jni4net.utils.Convertor.ParFullC2J<com.talnevia.report.engine.StatusInterface>(_env, par1),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par2),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par3),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par4)}));
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par2),
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par3),
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par4)}));
             }
         }
 
@@ -500,9 +500,9 @@ namespace com.talnevia.report.engine {
                 _env.CallVoidMethod(this, global::com.talnevia.report.engine.__Label.j4n_print3, new global::net.sf.jni4net.jni.Value[] {
                             global::net.sf.jni4net.utils.Convertor.ParFullC2J<com.talnevia.report.engine.RuntimeInterface>(_env, par0),
                             global::net.sf.jni4net.utils.Convertor.ParFullC2J<com.talnevia.report.engine.StatusInterface>(_env, par1),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par2),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par3),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par4)});
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par2),
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par3),
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par4)});
             }
         }
 
@@ -516,10 +516,9 @@ namespace com.talnevia.report.engine {
         public global::com.talnevia.report.engine.Component getComponent(global::java.lang.String par0) {
             global::net.sf.jni4net.jni.JNIEnv _env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(_env, 12)) {
-                // The name is passed as a java.lang.String proxy. A plain .NET string cannot be
-                // passed here, because the cast to IJvmProxy would reject it.
+                // The name is passed as a java.lang.String proxy.
                 return global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Component>(_env, _env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Label.j4n_getComponent5, new global::net.sf.jni4net.jni.Value[] {
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par0)}));
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0)}));
             }
         }
 
@@ -567,7 +566,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv _env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(_env, 12)) {
                 return global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.ComputedField>(_env, _env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Label.j4n_getComputedField11, new global::net.sf.jni4net.jni.Value[] {
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par0)}));
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0)}));
             }
         }
 
@@ -598,14 +597,14 @@ namespace com.talnevia.report.engine {
         }
 
         /// <summary>
-        /// The argument must be a JVM proxy holding a java.awt.Color. Any other Java type passes
-        /// this cast, but the Java-side call then fails its own type check.
+        /// The argument must be a JVM proxy holding a java.awt.Color. Any other Java type is passed
+        /// on, but the Java-side call then fails its own type check.
         /// </summary>
         public void setBorderColor(global::java.lang.Object par0) {
             global::net.sf.jni4net.jni.JNIEnv _env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(_env, 12)) {
                 _env.CallVoidMethod(this, global::com.talnevia.report.engine.__Label.j4n_setBorderColor15, new global::net.sf.jni4net.jni.Value[] {
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par0)});
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0)});
             }
         }
 
@@ -673,7 +672,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv _env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(_env, 12)) {
                 return global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.PrintTo>(_env, _env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Label.j4n_getPrintTo23, new global::net.sf.jni4net.jni.Value[] {
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par0)}));
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0)}));
             }
         }
 
@@ -687,9 +686,9 @@ namespace com.talnevia.report.engine {
                 _env.CallVoidMethod(this, global::com.talnevia.report.engine.__Label.j4n_preview24, new global::net.sf.jni4net.jni.Value[] {
                             global::net.sf.jni4net.utils.Convertor.ParFullC2J<com.talnevia.report.engine.RuntimeInterface>(_env, par0),
                             global::net.sf.jni4net.utils.Convertor.ParFullC2J<com.talnevia.report.engine.StatusInterface>(_env, par1),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par2),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par3),
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par4)});
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par2),
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par3),
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par4)});
             }
         }
 
@@ -706,7 +705,7 @@ namespace com.talnevia.report.engine {
                 // This overload selects the stock by name. The overload below passes a PaperStock
                 // object instead.
                 _env.CallVoidMethod(this, global::com.talnevia.report.engine.__Label.j4n_setPaperStock26, new global::net.sf.jni4net.jni.Value[] {
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par0)});
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0)});
             }
         }
 
@@ -731,7 +730,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv _env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(_env, 12)) {
                 return global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Parameter>(_env, _env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Label.j4n_getParameter29, new global::net.sf.jni4net.jni.Value[] {
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par0)}));
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0)}));
             }
         }
 
@@ -761,7 +760,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv _env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(_env, 12)) {
                 _env.CallVoidMethod(this, global::com.talnevia.report.engine.__Label.j4n_setFillColor33, new global::net.sf.jni4net.jni.Value[] {
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par0)});
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0)});
             }
         }
 
@@ -776,7 +775,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv _env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(_env, 12)) {
                 return global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.RFIDTag>(_env, _env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Label.j4n_getRFIDTag35, new global::net.sf.jni4net.jni.Value[] {
-                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par0)}));
+                            global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0)}));
             }
         }
 
@@ -860,7 +859,7 @@ namespace com.talnevia.report.engine {
             try {
                 // The .NET string result is turned back into a Java string handle before it is
                 // returned to the JVM.
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj).getName());
+                __ret = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj).getName());
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);
@@ -899,7 +898,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv _env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             global::net.sf.jni4net.utils.JniHandle __ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj).getDescription());
+                __ret = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj).getDescription());
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);
@@ -942,7 +941,7 @@ namespace com.talnevia.report.engine {
                 com.talnevia.report.engine.Label __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj);
                 // The .NET array is converted element by element into a new Java array before it
                 // is returned.
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.Component[], com.talnevia.report.engine.Component>(_env, __real.getComponents());
+                __ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.Component[], com.talnevia.report.engine.Component>(_env, __real.getComponents());
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);
@@ -977,7 +976,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle __ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 com.talnevia.report.engine.Label __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj);
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.PrintTo[], com.talnevia.report.engine.PrintTo>(_env, __real.getPrintTos());
+                __ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.PrintTo[], com.talnevia.report.engine.PrintTo>(_env, __real.getPrintTos());
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);
@@ -1013,7 +1012,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle __ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 com.talnevia.report.engine.Label __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj);
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.ComputedField[], com.talnevia.report.engine.ComputedField>(_env, __real.getComputedFields());
+                __ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.ComputedField[], com.talnevia.report.engine.ComputedField>(_env, __real.getComputedFields());
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);
@@ -1027,7 +1026,7 @@ namespace com.talnevia.report.engine {
             try {
                 // Only a Java object can be passed back here. A .NET object that is not a JVM
                 // proxy cannot become a java.awt.Color.
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj).getBorderColor());
+                __ret = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj).getBorderColor());
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);
@@ -1073,7 +1072,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv _env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             global::net.sf.jni4net.utils.JniHandle __ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj).getPreferredBounds(par0));
+                __ret = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj).getPreferredBounds(par0));
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);
@@ -1086,7 +1085,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle __ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 com.talnevia.report.engine.Label __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj);
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.Table[], com.talnevia.report.engine.Table>(_env, __real.getReferencedTables());
+                __ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.Table[], com.talnevia.report.engine.Table>(_env, __real.getReferencedTables());
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);
@@ -1099,7 +1098,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle __ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 com.talnevia.report.engine.Label __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj);
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.Query[], com.talnevia.report.engine.Query>(_env, __real.getReferencedQueries());
+                __ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.Query[], com.talnevia.report.engine.Query>(_env, __real.getReferencedQueries());
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);
@@ -1196,7 +1195,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle __ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 com.talnevia.report.engine.Label __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj);
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.Parameter[], com.talnevia.report.engine.Parameter>(_env, __real.getParameters());
+                __ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.Parameter[], com.talnevia.report.engine.Parameter>(_env, __real.getParameters());
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);
@@ -1243,7 +1242,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv _env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             global::net.sf.jni4net.utils.JniHandle __ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj).getFillColor());
+                __ret = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj).getFillColor());
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);
@@ -1266,7 +1265,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle __ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 com.talnevia.report.engine.Label __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<com.talnevia.report.engine.Label>(_env, @__obj);
-                __ret = (global::net.sf.jni4net.utils.JniHandle) global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.RFIDTag[], com.talnevia.report.engine.RFIDTag>(_env, __real.getRFIDTags());
+                __ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<com.talnevia.report.engine.RFIDTag[], com.talnevia.report.engine.RFIDTag>(_env, __real.getRFIDTags());
             }
             catch (global::System.Exception __ex) {
                 _env.ThrowExisting(__ex);

@@ -1070,7 +1070,7 @@ namespace com.talnevia.report.engine {
             // Java throws the pending exception instead of using it.
             global::net.sf.jni4net.utils.JniHandle @__ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj).getName())));
+                @__ret = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj).getName());
             }
             catch (global::System.Exception __ex) {
                 // Same exception rule as run0, and the null handle below is returned in its place.
@@ -1108,7 +1108,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             global::net.sf.jni4net.utils.JniHandle @__ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj).getDescription())));
+                @__ret = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj).getDescription());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -1148,7 +1148,7 @@ namespace com.talnevia.report.engine {
             try {
                 global::com.talnevia.report.engine.Layout __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj);
                 // The .NET array is converted into a new Java array handle returned to the caller.
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Component[], global::com.talnevia.report.engine.Component>(@__env, __real.getComponents())));
+                @__ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Component[], global::com.talnevia.report.engine.Component>(@__env, __real.getComponents());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -1183,7 +1183,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle @__ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 global::com.talnevia.report.engine.Layout __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj);
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.PrintTo[], global::com.talnevia.report.engine.PrintTo>(@__env, __real.getPrintTos())));
+                @__ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.PrintTo[], global::com.talnevia.report.engine.PrintTo>(@__env, __real.getPrintTos());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -1219,7 +1219,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle @__ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 global::com.talnevia.report.engine.Layout __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj);
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.ComputedField[], global::com.talnevia.report.engine.ComputedField>(@__env, __real.getComputedFields())));
+                @__ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.ComputedField[], global::com.talnevia.report.engine.ComputedField>(@__env, __real.getComputedFields());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -1233,7 +1233,7 @@ namespace com.talnevia.report.engine {
             try {
                 // Returned as a plain object handle. The Java caller expects java.awt.Color, so
                 // the .NET implementation must return that type.
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj).getBorderColor())));
+                @__ret = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj).getBorderColor());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -1278,7 +1278,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             global::net.sf.jni4net.utils.JniHandle @__ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj).getPreferredBounds(par0))));
+                @__ret = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj).getPreferredBounds(par0));
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -1291,7 +1291,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle @__ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 global::com.talnevia.report.engine.Layout __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj);
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Table[], global::com.talnevia.report.engine.Table>(@__env, __real.getReferencedTables())));
+                @__ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Table[], global::com.talnevia.report.engine.Table>(@__env, __real.getReferencedTables());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -1304,7 +1304,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle @__ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 global::com.talnevia.report.engine.Layout __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj);
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Query[], global::com.talnevia.report.engine.Query>(@__env, __real.getReferencedQueries())));
+                @__ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Query[], global::com.talnevia.report.engine.Query>(@__env, __real.getReferencedQueries());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -1398,7 +1398,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle @__ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 global::com.talnevia.report.engine.Layout __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj);
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Parameter[], global::com.talnevia.report.engine.Parameter>(@__env, __real.getParameters())));
+                @__ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Parameter[], global::com.talnevia.report.engine.Parameter>(@__env, __real.getParameters());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -1445,7 +1445,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             global::net.sf.jni4net.utils.JniHandle @__ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj).getFillColor())));
+                @__ret = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj).getFillColor());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -1468,7 +1468,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle @__ret = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 global::com.talnevia.report.engine.Layout __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Layout>(@__env, @__obj);
-                @__ret = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.RFIDTag[], global::com.talnevia.report.engine.RFIDTag>(@__env, __real.getRFIDTags())));
+                @__ret = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.RFIDTag[], global::com.talnevia.report.engine.RFIDTag>(@__env, __real.getRFIDTags());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);

@@ -915,7 +915,7 @@ namespace com.talnevia.report.engine {
             // return. With a pending Java exception, JNI ignores the return value.
             global::net.sf.jni4net.utils.JniHandle __return = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                __return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.PaperStock>(__env, @__obj).getName())))));
+                __return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.PaperStock>(__env, @__obj).getName());
             }
             catch (global::System.Exception __ex) {
                 // A .NET exception must not unwind through the native frame. It is rethrown as a
@@ -1149,7 +1149,7 @@ namespace com.talnevia.report.engine {
                 // The target is resolved before the getter runs, so a failed lookup and a failed
                 // getter both land in the same catch.
                 global::com.talnevia.report.engine.PaperStock target = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.PaperStock>(__env, @__obj);
-                __return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayPrimC2J(__env, target.getLabelHGap(par0))));
+                __return = global::net.sf.jni4net.utils.Convertor.ArrayPrimC2J(__env, target.getLabelHGap(par0));
             }
             catch (global::System.Exception __ex) {
                 __env.ThrowExisting(__ex);
@@ -1179,7 +1179,7 @@ namespace com.talnevia.report.engine {
             global::net.sf.jni4net.utils.JniHandle __return = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 global::com.talnevia.report.engine.PaperStock target = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.PaperStock>(__env, @__obj);
-                __return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayPrimC2J(__env, target.getLabelVGap(par0))));
+                __return = global::net.sf.jni4net.utils.Convertor.ArrayPrimC2J(__env, target.getLabelVGap(par0));
             }
             catch (global::System.Exception __ex) {
                 __env.ThrowExisting(__ex);

@@ -441,8 +441,8 @@ namespace com.talnevia.report.engine
         public bool isPrompt()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
-            // The Java boolean comes back through CallBooleanMethod and is cast to a C# bool.
-            using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) { return (bool)@__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Parameter.j4n_isPrompt4); }
+            // The Java boolean comes back through CallBooleanMethod as a C# bool.
+            using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) { return @__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Parameter.j4n_isPrompt4); }
         }
 
         /// <summary>
@@ -454,8 +454,7 @@ namespace com.talnevia.report.engine
             global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12))
             {
-                // The cast to IJvmProxy means par0 must already be a java.lang.String proxy.
-                @__env.CallVoidMethod(this, global::com.talnevia.report.engine.__Parameter.j4n_setDataType5, new global::net.sf.jni4net.jni.Value[] { global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par0) });
+                @__env.CallVoidMethod(this, global::com.talnevia.report.engine.__Parameter.j4n_setDataType5, new global::net.sf.jni4net.jni.Value[] { global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0) });
             }
         }
 
@@ -468,7 +467,7 @@ namespace com.talnevia.report.engine
         public bool isRequired()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
-            using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) { return (bool)@__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Parameter.j4n_isRequired7); }
+            using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) { return @__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Parameter.j4n_isRequired7); }
         }
 
         public void setRequired(bool par0)
@@ -483,7 +482,7 @@ namespace com.talnevia.report.engine
         public bool isAllowZeroLength()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
-            using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) { return (bool)@__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Parameter.j4n_isAllowZeroLength9); }
+            using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) { return @__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Parameter.j4n_isAllowZeroLength9); }
         }
 
         public void setAllowZeroLength(bool par0)
@@ -511,7 +510,7 @@ namespace com.talnevia.report.engine
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12))
             {
                 // The argument is passed the same way as in setDataType.
-                @__env.CallVoidMethod(this, global::com.talnevia.report.engine.__Parameter.j4n_setInitialValueExpression12, new global::net.sf.jni4net.jni.Value[] { global::net.sf.jni4net.utils.Convertor.ParStrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)par0) });
+                @__env.CallVoidMethod(this, global::com.talnevia.report.engine.__Parameter.j4n_setInitialValueExpression12, new global::net.sf.jni4net.jni.Value[] { global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0) });
             }
         }
 
@@ -554,7 +553,7 @@ namespace com.talnevia.report.engine
             try
             {
                 // StrongCp2J turns the java.lang.String proxy back into a JNI handle Java can use.
-                @__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Parameter>(@__env, @__obj).getName()); }
+                @__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Parameter>(@__env, @__obj).getName()); }
             catch (global::System.Exception __ex) {
                 // ThrowExisting turns a .NET exception into a pending Java exception. Letting an
                 // exception cross the native boundary instead would not reach the Java caller as
@@ -624,7 +623,7 @@ namespace com.talnevia.report.engine
             global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             // False is returned if isPrompt throws. Java sees the pending exception and should not
             // rely on this value.
-            bool @__return = (bool)false;
+            bool @__return = false;
             try
             {
                 @__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Parameter>(@__env, @__obj).isPrompt(); }
@@ -655,7 +654,7 @@ namespace com.talnevia.report.engine
             global::net.sf.jni4net.utils.JniHandle @__return = default (global::net.sf.jni4net.utils.JniHandle);
             try
             {
-                @__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Parameter>(@__env, @__obj).getDataType()); }
+                @__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Parameter>(@__env, @__obj).getDataType()); }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex)
                 ; }
@@ -667,7 +666,7 @@ namespace com.talnevia.report.engine
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             // As in isPrompt4, false is only a placeholder when an exception is pending.
-            bool @__return = (bool)false;
+            bool @__return = false;
             try
             {
                 @__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Parameter>(@__env, @__obj).isRequired(); }
@@ -695,7 +694,7 @@ namespace com.talnevia.report.engine
             global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             // Same fallback as the other boolean callbacks: false only when an exception was
             // raised.
-            bool @__return = (bool)false;
+            bool @__return = false;
             try
             {
                 @__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Parameter>(@__env, @__obj).isAllowZeroLength(); }
@@ -727,7 +726,7 @@ namespace com.talnevia.report.engine
             global::net.sf.jni4net.utils.JniHandle @__return = default (global::net.sf.jni4net.utils.JniHandle);
             try
             {
-                @__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J((global::net.sf.jni4net.jni.IJvmProxy)global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Parameter>(@__env, @__obj).getInitialValueExpression()); }
+                @__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Parameter>(@__env, @__obj).getInitialValueExpression()); }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex)
                 ; }

@@ -495,7 +495,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.utils.JniHandle @__return = default(global::net.sf.jni4net.utils.JniHandle);
 			try
 			{
-				@__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.PrintTo>(@__env, @__obj).getName());
+				@__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.PrintTo>(@__env, @__obj).getName());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -529,7 +529,7 @@ namespace com.talnevia.report.engine
 			bool @__return = default(bool);
 			try
 			{
-				@__return = (bool)global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.PrintTo>(@__env, @__obj).isEnabled();
+				@__return = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.PrintTo>(@__env, @__obj).isEnabled();
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -582,7 +582,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.utils.JniHandle @__return = default(global::net.sf.jni4net.utils.JniHandle);
 			try
 			{
-				@__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.PrintTo>(@__env, @__obj).getSettings());
+				@__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.PrintTo>(@__env, @__obj).getSettings());
 			}
 			catch (global::System.Exception __ex)
 			{

@@ -636,7 +636,7 @@ namespace com.talnevia.report.engine
 			{
 				// The CLR string result is converted to a Java string handle, and that handle
 				// becomes the return value seen by Java.
-				@__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Project >(@__env, @__obj).getName());
+				@__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Project>(@__env, @__obj).getName());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -707,7 +707,7 @@ namespace com.talnevia.report.engine
 			global::net.sf.jni4net.utils.JniHandle @__return = default(global::net.sf.jni4net.utils.JniHandle);
 			try
 			{
-				@__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Project >(@__env, @__obj).getDescription());
+				@__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Project>(@__env, @__obj).getDescription());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -759,7 +759,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Project __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Project >(@__env, @__obj);
-				@__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Label[], global::com.talnevia.report.engine.Label >(@__env, __real.getLabels());
+				@__return = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Label[], global::com.talnevia.report.engine.Label>(@__env, __real.getLabels());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -775,7 +775,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Project __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Project >(@__env, @__obj);
-				@__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Report[], global::com.talnevia.report.engine.Report >(@__env, __real.getReports());
+				@__return = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Report[], global::com.talnevia.report.engine.Report>(@__env, __real.getReports());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -791,7 +791,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Project __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Project >(@__env, @__obj);
-				@__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Request[], global::com.talnevia.report.engine.Request >(@__env, __real.getRequests());
+				@__return = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Request[], global::com.talnevia.report.engine.Request>(@__env, __real.getRequests());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -807,7 +807,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Project __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Project >(@__env, @__obj);
-				@__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Query[], global::com.talnevia.report.engine.Query >(@__env, __real.getQueries());
+				@__return = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Query[], global::com.talnevia.report.engine.Query>(@__env, __real.getQueries());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -823,7 +823,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Project __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Project >(@__env, @__obj);
-				@__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Table[], global::com.talnevia.report.engine.Table >(@__env, __real.getTables());
+				@__return = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Table[], global::com.talnevia.report.engine.Table>(@__env, __real.getTables());
 			}
 			catch (global::System.Exception __ex)
 			{
@@ -839,7 +839,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Project __real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Project >(@__env, @__obj);
-				@__return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.PaperStock[], global::com.talnevia.report.engine.PaperStock >(@__env, __real.getPaperStocks());
+				@__return = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.PaperStock[], global::com.talnevia.report.engine.PaperStock>(@__env, __real.getPaperStocks());
 			}
 			catch (global::System.Exception __ex)
 			{

@@ -832,7 +832,7 @@ namespace com.talnevia.report.engine
 			// pending Java exception instead.
 			try
 			{
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).run(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.RuntimeInterface>(@__env, par0), global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.StatusInterface>(@__env, par1), global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.util.Hashtable>(@__env, par2), global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.util.Hashtable>(@__env, par3), global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.io.OutputStream>(@__env, par4)))));
+				result = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).run(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.RuntimeInterface>(@__env, par0), global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.StatusInterface>(@__env, par1), global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.util.Hashtable>(@__env, par2), global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.util.Hashtable>(@__env, par3), global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.io.OutputStream>(@__env, par4)));
 			}
 			catch (global::System.Exception ex)
 			{
@@ -850,7 +850,7 @@ namespace com.talnevia.report.engine
 			result = default(global::net.sf.jni4net.utils.JniHandle);
 			try
 			{
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).getName())));
+				result = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).getName());
 			}
 			catch (global::System.Exception ex)
 			{
@@ -883,7 +883,7 @@ namespace com.talnevia.report.engine
 			result = default(global::net.sf.jni4net.utils.JniHandle);
 			try
 			{
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).getSource())));
+				result = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).getSource());
 			}
 			catch (global::System.Exception ex)
 			{
@@ -900,7 +900,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Request @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj);
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.FullC2J<global::com.talnevia.report.engine.Source>(@__env, @__real.getSource(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, par0)))));
+				result = global::net.sf.jni4net.utils.Convertor.FullC2J<global::com.talnevia.report.engine.Source>(@__env, @__real.getSource(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, par0)));
 			}
 			catch (global::System.Exception ex)
 			{
@@ -921,7 +921,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Request @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj);
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.PrintTo[], global::com.talnevia.report.engine.PrintTo>(@__env, @__real.getPrintTos())));
+				result = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.PrintTo[], global::com.talnevia.report.engine.PrintTo>(@__env, @__real.getPrintTos());
 			}
 			catch (global::System.Exception ex)
 			{
@@ -942,7 +942,7 @@ namespace com.talnevia.report.engine
 			result = default(global::net.sf.jni4net.utils.JniHandle);
 			try
 			{
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).runMultiple(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.RuntimeInterface>(@__env, par0), global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.StatusInterface>(@__env, par1), global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.util.Hashtable>(@__env, par2), global::net.sf.jni4net.utils.Convertor.FullJ2C<global::java.util.Collection>(@__env, par3), global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.io.OutputStream>(@__env, par4)))));
+				result = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).runMultiple(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.RuntimeInterface>(@__env, par0), global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.StatusInterface>(@__env, par1), global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.util.Hashtable>(@__env, par2), global::net.sf.jni4net.utils.Convertor.FullJ2C<global::java.util.Collection>(@__env, par3), global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::java.io.OutputStream>(@__env, par4)));
 			}
 			catch (global::System.Exception ex)
 			{
@@ -959,7 +959,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Request @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj);
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.FullC2J<global::com.talnevia.report.engine.PrintTo>(@__env, @__real.getPrintTo(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, par0)))));
+				result = global::net.sf.jni4net.utils.Convertor.FullC2J<global::com.talnevia.report.engine.PrintTo>(@__env, @__real.getPrintTo(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, par0)));
 			}
 			catch (global::System.Exception ex)
 			{
@@ -991,7 +991,7 @@ namespace com.talnevia.report.engine
 			bool result = default(bool);
 			try
 			{
-				result = ((bool)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).getCached()));
+				result = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).getCached();
 			}
 			catch (global::System.Exception ex)
 			{
@@ -1007,7 +1007,7 @@ namespace com.talnevia.report.engine
 			result = default(global::net.sf.jni4net.utils.JniHandle);
 			try
 			{
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).getCacheURL())));
+				result = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).getCacheURL());
 			}
 			catch (global::System.Exception ex)
 			{
@@ -1037,7 +1037,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Request @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj);
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Source[], global::com.talnevia.report.engine.Source>(@__env, @__real.getSources())));
+				result = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Source[], global::com.talnevia.report.engine.Source>(@__env, @__real.getSources());
 			}
 			catch (global::System.Exception ex)
 			{
@@ -1053,7 +1053,7 @@ namespace com.talnevia.report.engine
 			result = default(global::net.sf.jni4net.utils.JniHandle);
 			try
 			{
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).getCacheDir())));
+				result = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj).getCacheDir());
 			}
 			catch (global::System.Exception ex)
 			{
@@ -1086,7 +1086,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Request @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj);
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.ConvertTo[], global::com.talnevia.report.engine.ConvertTo>(@__env, @__real.getConvertTos())));
+				result = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.ConvertTo[], global::com.talnevia.report.engine.ConvertTo>(@__env, @__real.getConvertTos());
 			}
 			catch (global::System.Exception ex)
 			{
@@ -1103,7 +1103,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Request @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj);
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.FullC2J<global::com.talnevia.report.engine.ConvertTo>(@__env, @__real.getConvertTo(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, par0)))));
+				result = global::net.sf.jni4net.utils.Convertor.FullC2J<global::com.talnevia.report.engine.ConvertTo>(@__env, @__real.getConvertTo(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, par0)));
 			}
 			catch (global::System.Exception ex)
 			{
@@ -1120,7 +1120,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Request @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj);
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Parameter[], global::com.talnevia.report.engine.Parameter>(@__env, @__real.getParameters())));
+				result = global::net.sf.jni4net.utils.Convertor.ArrayFullC2J<global::com.talnevia.report.engine.Parameter[], global::com.talnevia.report.engine.Parameter>(@__env, @__real.getParameters());
 			}
 			catch (global::System.Exception ex)
 			{
@@ -1137,7 +1137,7 @@ namespace com.talnevia.report.engine
 			try
 			{
 				global::com.talnevia.report.engine.Request @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Request>(@__env, @__obj);
-				result = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.FullC2J<global::com.talnevia.report.engine.Parameter>(@__env, @__real.getParameter(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, par0)))));
+				result = global::net.sf.jni4net.utils.Convertor.FullC2J<global::com.talnevia.report.engine.Parameter>(@__env, @__real.getParameter(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, par0)));
 			}
 			catch (global::System.Exception ex)
 			{

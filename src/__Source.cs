@@ -389,7 +389,7 @@ global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_NO161 = @__env.
     using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
     // The Java string comes back as a raw pointer and is converted to a .NET proxy string before
     // the frame closes, because the local reference would be invalid after that.
-    return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::com.talnevia.report.engine.__Source.j4n_getName0));
+    return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Source.j4n_getName0));
     }
 }
 
@@ -402,14 +402,14 @@ global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_NO161 = @__env.
     using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
     // ParStrongCp2J passes the Java reference held by the proxy string, and no string copy is made
     // on the .NET side.
-    @__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::com.talnevia.report.engine.__Source.j4n_setSource1, global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(@par0))));
+    @__env.CallVoidMethod(this, global::com.talnevia.report.engine.__Source.j4n_setSource1, global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(@par0));
     }
 }
 
     public global::java.lang.String getSource() {
     global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
     using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-    return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::com.talnevia.report.engine.__Source.j4n_getSource2));
+    return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Source.j4n_getSource2));
     }
 }
 
@@ -419,7 +419,7 @@ global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_NO161 = @__env.
     public void setEnabled(bool @par0) {
     global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
     using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-    @__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::com.talnevia.report.engine.__Source.j4n_setEnabled3, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(@par0));
+    @__env.CallVoidMethod(this, global::com.talnevia.report.engine.__Source.j4n_setEnabled3, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(@par0));
     }
 }
 
@@ -430,7 +430,7 @@ global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_NO161 = @__env.
     public global::com.talnevia.report.engine.Layout getLayout() {
     global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
     using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-    return Convertor.FullJ2C<Layout>(@__env, @__env.CallObjectMethodPtr(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::com.talnevia.report.engine.__Source.j4n_getLayout4));
+    return Convertor.FullJ2C<Layout>(@__env, @__env.CallObjectMethodPtr(this, global::com.talnevia.report.engine.__Source.j4n_getLayout4));
     }
 }
 
@@ -441,7 +441,7 @@ global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_NO161 = @__env.
     public bool isEnabled() {
     global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
     using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-    return @__env.CallBooleanMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::com.talnevia.report.engine.__Source.j4n_isEnabled5);
+    return @__env.CallBooleanMethod(this, global::com.talnevia.report.engine.__Source.j4n_isEnabled5);
     }
 }
 
@@ -452,7 +452,7 @@ global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_NO161 = @__env.
     public void setLayout(global::com.talnevia.report.engine.Layout @par0) {
     global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
     using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-    @__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::com.talnevia.report.engine.__Source.j4n_setLayout6, global::net.sf.jni4net.utils.Convertor.ParFullC2J(@__env, @par0));
+    @__env.CallVoidMethod(this, global::com.talnevia.report.engine.__Source.j4n_setLayout6, global::net.sf.jni4net.utils.Convertor.ParFullC2J(@__env, @par0));
     }
 }
 
@@ -502,7 +502,7 @@ global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_NO161 = @__env.
             // uninitialised value.
             global::net.sf.jni4net.utils.JniHandle @__return = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                @__return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Source>(@__env, @__obj).getName())))));
+                @__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Source>(@__env, @__obj).getName());
             }
             catch (global::System.Exception __ex) {
                 // A .NET exception must never unwind through a JNI frame. It is rethrown into Java
@@ -537,7 +537,7 @@ global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_NO161 = @__env.
             global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             global::net.sf.jni4net.utils.JniHandle @__return = default(global::net.sf.jni4net.utils.JniHandle);
             try {
-                @__return = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Source>(@__env, @__obj).getSource())))));
+                @__return = global::net.sf.jni4net.utils.Convertor.StrongCp2J(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::com.talnevia.report.engine.Source>(@__env, @__obj).getSource());
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);

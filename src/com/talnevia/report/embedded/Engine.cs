@@ -24,9 +24,9 @@ namespace com.talnevia.report.embedded
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 16))
 			{
 				@__env.NewObject(@staticClass, global::com.talnevia.report.embedded.@Engine.j4n__ctorEngine0, this
-				, (global::net.sf.jni4net.jni.Value)(((global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0))))
-				, (global::net.sf.jni4net.jni.Value)(((global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par1))))
-				, (global::net.sf.jni4net.jni.Value)(((global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par2)))));
+				, global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0)
+				, global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par1)
+				, global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par2));
 			}
 		}
 		#endregion ctors

@@ -32,8 +32,8 @@ namespace com.talnevia.report.embedded
 				// strings go through ParStrongCp2J, so either argument may be null only if the
 				// Java constructor accepts null.
 				@__env.NewObject(@staticClass, global::com.talnevia.report.embedded.@Runtime.j4n__ctorRuntime13, this
-				, (global::net.sf.jni4net.jni.Value)(((global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0))))
-				, (global::net.sf.jni4net.jni.Value)(((global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par1)))));
+				, global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par0)
+				, global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(par1));
 			}
 		}
 		#endregion ctors
@@ -148,8 +148,8 @@ namespace com.talnevia.report.embedded
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 14))
 			{
 				@__env.CallVoidMethod(this, global::com.talnevia.report.embedded.@Runtime.@j4n_putProperty1
-				, (global::net.sf.jni4net.jni.Value)(((global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::java.lang.Object>(@__env, @par0))))
-				, (global::net.sf.jni4net.jni.Value)(((global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::java.lang.Object>(@__env, @par1)))));
+				, global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::java.lang.Object>(@__env, @par0)
+				, global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::java.lang.Object>(@__env, @par1));
 			}
 		}
 
@@ -181,8 +181,8 @@ namespace com.talnevia.report.embedded
 				// The message goes through ParStrongCp2J and the throwable through ParFullC2J, so
 				// the two arguments are marshalled differently.
 				@__env.CallVoidMethod(this, global::com.talnevia.report.embedded.@Runtime.@j4n_reportException3
-				, (global::net.sf.jni4net.jni.Value)(((global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(@par0))))
-				, (global::net.sf.jni4net.jni.Value)(((global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::java.lang.Throwable>(@__env, @par1)))));
+				, global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(@par0)
+				, global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::java.lang.Throwable>(@__env, @par1));
 			}
 		}
 
@@ -224,8 +224,8 @@ namespace com.talnevia.report.embedded
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 14))
 			{
 				@__env.CallVoidMethod(this, global::com.talnevia.report.embedded.@Runtime.@j4n_reportError6
-				, (global::net.sf.jni4net.jni.Value)(((global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(@par0))))
-				, (global::net.sf.jni4net.jni.Value)(((global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::java.lang.Throwable>(@__env, @par1)))));
+				, global::net.sf.jni4net.utils.Convertor.ParStrongCp2J(@par0)
+				, global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::java.lang.Throwable>(@__env, @par1));
 			}
 		}
 
