@@ -62,7 +62,7 @@ namespace net.sf.jni4net
 			for (int i = 0; i < interfaces.Count; i++) env.SetObjectArrayElement(array, i, interfaces[i]);
 			GCHandle handle = GCHandle.Alloc(o);
 			IntPtr proxy;
-			try { proxy = env.CallStaticObjectMethod(cls, create, new Value { j = (long)GCHandle.ToIntPtr(handle) }, new Value { l = array }); }
+			try { proxy = env.CallStaticObjectMethod(cls, create, new Value { j = GCHandle.ToIntPtr(handle) }, new Value { l = array }); }
 			catch { handle.Free(); throw; }
 			finally { env.DeleteLocalRef(array); }
 			if (reusable) proxies.AddOrUpdate(o, new WeakRef { Ptr = env.NewWeakGlobalRef(proxy) });
