@@ -36,20 +36,19 @@ namespace com.talnevia.report.engine
                 // A JNI environment belongs to the calling thread and must not be reused from
                 // another one. That is why it is fetched on every get instead of being kept in a
                 // static field.
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
+                JNIEnv __env = JNIEnv.ThreadEnv;
                 // Pushes a JNI local frame with room for 10 local references and pops it when the
                 // using block ends, also when the JNI call throws. An int read creates no local
                 // reference, so here the frame just brackets the call the same way as in the
                 // string getters, where it does matter.
-                using (new LocalFrame(jNIEnv, 10))
+                using (new LocalFrame(__env, 10))
                 {
                     // The class and the field ID both come from __Source and must name the same
                     // Java field as this property. Every int getter here has the same shape, so
                     // pairing a property with a neighbour's field ID still compiles and runs and
                     // quietly returns the other constant. Check the ID name whenever a getter is
                     // copied or added.
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_INCHES7);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_INCHES7);
                 }
             }
         }
@@ -59,11 +58,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_MM8);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_MM8);
                 }
             }
         }
@@ -73,11 +71,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_POINTS9);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_POINTS9);
                 }
             }
         }
@@ -87,11 +84,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_PIXELS10);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_PIXELS10);
                 }
             }
         }
@@ -106,11 +102,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_NONE11);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_NONE11);
                 }
             }
         }
@@ -120,11 +115,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_COUNT12);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_COUNT12);
                 }
             }
         }
@@ -134,11 +128,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_SUM13);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_SUM13);
                 }
             }
         }
@@ -148,11 +141,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_AVG14);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_AVG14);
                 }
             }
         }
@@ -162,11 +154,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_MIN15);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_MIN15);
                 }
             }
         }
@@ -176,11 +167,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_MAX16);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_MAX16);
                 }
             }
         }
@@ -190,11 +180,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_FIRST17);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_FIRST17);
                 }
             }
         }
@@ -204,11 +193,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_LAST18);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_LAST18);
                 }
             }
         }
@@ -222,11 +210,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_VAR19);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_VAR19);
                 }
             }
         }
@@ -236,11 +223,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_STDEV20);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_STDEV20);
                 }
             }
         }
@@ -250,11 +236,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_VARP21);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_VARP21);
                 }
             }
         }
@@ -264,11 +249,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_STDEVP22);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_STDEVP22);
                 }
             }
         }
@@ -282,11 +266,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_COUNTER23);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_OPERATION_COUNTER23);
                 }
             }
         }
@@ -302,17 +285,17 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
                     // The handle is a local reference owned by the LocalFrame opened above. It is
                     // valid only until that frame is popped at the end of the using block, so it
                     // must never be stored in a field, cached, or handed out of the getter.
-                    JniLocalHandle obj = jNIEnv.GetStaticObjectFieldPtr(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_DATATYPE_PLAINTEXT24);
+                    JniLocalHandle obj = __env.GetStaticObjectFieldPtr(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_DATATYPE_PLAINTEXT24);
                     // Any use of obj has to stay inside this using block, while the local
                     // reference is still live. Code that reached the Java string after the frame
                     // was popped would go through a reference the JVM has already released.
-                    string obj0 = Convertor.StrongJ2CpString(jNIEnv, obj);
+                    string obj0 = Convertor.StrongJ2CpString(__env, obj);
                     // The local is a .NET string, but the property is declared as
                     // global::java.lang.String, so this return uses an implicit conversion between
                     // the two. Callers checking a data type name should compare by value, not by
@@ -327,12 +310,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    JniLocalHandle obj = jNIEnv.GetStaticObjectFieldPtr(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_DATATYPE_DATEANDTIME25);
-                    string obj0 = Convertor.StrongJ2CpString(jNIEnv, obj);
-                    return obj0;
+                    return Convertor.StrongJ2CpString(__env, __env.GetStaticObjectFieldPtr(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_DATATYPE_DATEANDTIME25));
                 }
             }
         }
@@ -342,12 +323,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    JniLocalHandle obj = jNIEnv.GetStaticObjectFieldPtr(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_DATATYPE_NUMBER26);
-                    string obj0 = Convertor.StrongJ2CpString(jNIEnv, obj);
-                    return obj0;
+                    return Convertor.StrongJ2CpString(__env, __env.GetStaticObjectFieldPtr(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_DATATYPE_NUMBER26));
                 }
             }
         }
@@ -357,12 +336,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    JniLocalHandle obj = jNIEnv.GetStaticObjectFieldPtr(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_DATATYPE_CURRENCY27);
-                    string obj0 = Convertor.StrongJ2CpString(jNIEnv, obj);
-                    return obj0;
+                    return Convertor.StrongJ2CpString(__env, __env.GetStaticObjectFieldPtr(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_DATATYPE_CURRENCY27));
                 }
             }
         }
@@ -376,11 +353,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_HALIGN_LEFT28);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_HALIGN_LEFT28);
                 }
             }
         }
@@ -390,11 +366,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_HALIGN_CENTER29);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_HALIGN_CENTER29);
                 }
             }
         }
@@ -404,11 +379,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_HALIGN_RIGHT30);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_HALIGN_RIGHT30);
                 }
             }
         }
@@ -422,11 +396,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_VALIGN_TOP31);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_VALIGN_TOP31);
                 }
             }
         }
@@ -436,11 +409,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_VALIGN_CENTER32);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_VALIGN_CENTER32);
                 }
             }
         }
@@ -450,11 +422,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_VALIGN_BOTTOM33);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_VALIGN_BOTTOM33);
                 }
             }
         }
@@ -469,11 +440,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ROTATE_034);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ROTATE_034);
                 }
             }
         }
@@ -483,11 +453,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ROTATE_9035);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ROTATE_9035);
                 }
             }
         }
@@ -497,11 +466,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ROTATE_18036);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ROTATE_18036);
                 }
             }
         }
@@ -511,11 +479,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ROTATE_27037);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ROTATE_27037);
                 }
             }
         }
@@ -529,11 +496,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_TEXTPOSITION_TOP38);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_TEXTPOSITION_TOP38);
                 }
             }
         }
@@ -543,11 +509,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_TEXTPOSITION_BOTTOM39);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_TEXTPOSITION_BOTTOM39);
                 }
             }
         }
@@ -562,11 +527,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_TEXTALIGN_LEFT40);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_TEXTALIGN_LEFT40);
                 }
             }
         }
@@ -576,11 +540,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_TEXTALIGN_CENTER41);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_TEXTALIGN_CENTER41);
                 }
             }
         }
@@ -590,11 +553,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_TEXTALIGN_RIGHT42);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_TEXTALIGN_RIGHT42);
                 }
             }
         }
@@ -607,11 +569,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_SCALEOPTION_ACTUALSIZE43);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_SCALEOPTION_ACTUALSIZE43);
                 }
             }
         }
@@ -621,11 +582,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_SCALEOPTION_BESTFIT44);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_SCALEOPTION_BESTFIT44);
                 }
             }
         }
@@ -638,11 +598,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FILLSTYLE_TRANSPARENT45);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FILLSTYLE_TRANSPARENT45);
                 }
             }
         }
@@ -652,11 +611,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FILLSTYLE_OPAQUE46);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FILLSTYLE_OPAQUE46);
                 }
             }
         }
@@ -671,11 +629,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ORIENTATION_PORTRAIT47);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ORIENTATION_PORTRAIT47);
                 }
             }
         }
@@ -685,11 +642,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ORIENTATION_LANDSCAPE48);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ORIENTATION_LANDSCAPE48);
                 }
             }
         }
@@ -699,11 +655,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ORIENTATION_PORTRAIT_CONTINUOUS49);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_ORIENTATION_PORTRAIT_CONTINUOUS49);
                 }
             }
         }
@@ -716,11 +671,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_LAYOUT_NORMAL50);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_LAYOUT_NORMAL50);
                 }
             }
         }
@@ -730,11 +684,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_LAYOUT_STACKED51);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_LAYOUT_STACKED51);
                 }
             }
         }
@@ -749,11 +702,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FORCE_EJECT_NONE52);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FORCE_EJECT_NONE52);
                 }
             }
         }
@@ -763,11 +715,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FORCE_EJECT_BEFORE53);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FORCE_EJECT_BEFORE53);
                 }
             }
         }
@@ -777,11 +728,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FORCE_EJECT_AFTER54);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FORCE_EJECT_AFTER54);
                 }
             }
         }
@@ -791,11 +741,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FORCE_EJECT_BEFORE_AND_AFTER55);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_FORCE_EJECT_BEFORE_AND_AFTER55);
                 }
             }
         }
@@ -810,11 +759,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ANKER_NO_CHECKSUM56);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ANKER_NO_CHECKSUM56);
                 }
             }
         }
@@ -824,11 +772,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ANKER_CRC857);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ANKER_CRC857);
                 }
             }
         }
@@ -843,11 +790,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_BOOKLAND58);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_BOOKLAND58);
                 }
             }
         }
@@ -857,11 +803,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_BOOKLAND_559);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_BOOKLAND_559);
                 }
             }
         }
@@ -871,11 +816,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_BOOKLAND_260);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_BOOKLAND_260);
                 }
             }
         }
@@ -890,11 +834,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODABAR_NO_CHECKSUM61);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODABAR_NO_CHECKSUM61);
                 }
             }
         }
@@ -904,11 +847,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODABAR_MOD1662);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODABAR_MOD1662);
                 }
             }
         }
@@ -918,11 +860,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_11_NO_CHECKSUM63);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_11_NO_CHECKSUM63);
                 }
             }
         }
@@ -936,11 +877,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_11_ONE_MOD1164);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_11_ONE_MOD1164);
                 }
             }
         }
@@ -950,11 +890,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_11_TWO_MOD1165);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_11_TWO_MOD1165);
                 }
             }
         }
@@ -968,11 +907,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128_AUTO_NO_CHECKSUM66);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128_AUTO_NO_CHECKSUM66);
                 }
             }
         }
@@ -982,11 +920,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128_AUTO_MOD10367);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128_AUTO_MOD10367);
                 }
             }
         }
@@ -996,11 +933,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128A_NO_CHECKSUM68);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128A_NO_CHECKSUM68);
                 }
             }
         }
@@ -1010,11 +946,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128A_MOD10369);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128A_MOD10369);
                 }
             }
         }
@@ -1024,11 +959,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128B_NO_CHECKSUM70);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128B_NO_CHECKSUM70);
                 }
             }
         }
@@ -1038,11 +972,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128B_MOD10371);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128B_MOD10371);
                 }
             }
         }
@@ -1052,11 +985,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128C_NO_CHECKSUM72);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128C_NO_CHECKSUM72);
                 }
             }
         }
@@ -1066,11 +998,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128C_MOD10373);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_128C_MOD10373);
                 }
             }
         }
@@ -1080,11 +1011,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_39_NO_CHECKSUM74);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_39_NO_CHECKSUM74);
                 }
             }
         }
@@ -1094,11 +1024,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_39_MOD4375);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_39_MOD4375);
                 }
             }
         }
@@ -1112,11 +1041,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_39_MOD776);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_39_MOD776);
                 }
             }
         }
@@ -1126,11 +1054,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EXTENDED_CODE_39_NO_CHECKSUM77);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EXTENDED_CODE_39_NO_CHECKSUM77);
                 }
             }
         }
@@ -1140,11 +1067,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EXTENDED_CODE_39_MOD4378);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EXTENDED_CODE_39_MOD4378);
                 }
             }
         }
@@ -1154,11 +1080,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_93_NO_CHECKSUM79);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_93_NO_CHECKSUM79);
                 }
             }
         }
@@ -1168,11 +1093,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_93_MOD4780);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE_93_MOD4780);
                 }
             }
         }
@@ -1182,11 +1106,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_FULL_CODE_93_NO_CHECKSUM81);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_FULL_CODE_93_NO_CHECKSUM81);
                 }
             }
         }
@@ -1196,11 +1119,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_FULL_CODE_93_MOD4782);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_FULL_CODE_93_MOD4782);
                 }
             }
         }
@@ -1213,11 +1135,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN1383);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN1383);
                 }
             }
         }
@@ -1227,11 +1148,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN13_584);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN13_584);
                 }
             }
         }
@@ -1241,11 +1161,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN13_285);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN13_285);
                 }
             }
         }
@@ -1255,11 +1174,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN886);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN886);
                 }
             }
         }
@@ -1269,11 +1187,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN8_587);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN8_587);
                 }
             }
         }
@@ -1283,11 +1200,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN8_288);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_EAN8_288);
                 }
             }
         }
@@ -1302,11 +1218,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_NO_CHECKSUM89);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_NO_CHECKSUM89);
                 }
             }
         }
@@ -1316,11 +1231,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_MOD1090);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_MOD1090);
                 }
             }
         }
@@ -1330,11 +1244,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_NO_CHECKSUM91);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_NO_CHECKSUM91);
                 }
             }
         }
@@ -1344,11 +1257,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_MOD1092);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_MOD1092);
                 }
             }
         }
@@ -1358,11 +1270,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISBN93);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISBN93);
                 }
             }
         }
@@ -1372,11 +1283,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISBN_594);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISBN_594);
                 }
             }
         }
@@ -1386,11 +1296,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISBN_295);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISBN_295);
                 }
             }
         }
@@ -1400,11 +1309,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISSN96);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISSN96);
                 }
             }
         }
@@ -1414,11 +1322,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISSN_597);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISSN_597);
                 }
             }
         }
@@ -1428,11 +1335,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISSN_298);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ISSN_298);
                 }
             }
         }
@@ -1442,11 +1348,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN1399);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN1399);
                 }
             }
         }
@@ -1456,11 +1361,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN13_5100);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN13_5100);
                 }
             }
         }
@@ -1470,11 +1374,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN13_2101);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN13_2101);
                 }
             }
         }
@@ -1484,11 +1387,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN8102);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN8102);
                 }
             }
         }
@@ -1498,11 +1400,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN8_5103);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN8_5103);
                 }
             }
         }
@@ -1512,11 +1413,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN8_2104);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_JAN8_2104);
                 }
             }
         }
@@ -1526,11 +1426,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MATRIX_2_of_5_NO_CHECKSUM105);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MATRIX_2_of_5_NO_CHECKSUM105);
                 }
             }
         }
@@ -1540,11 +1439,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MATRIX_2_of_5_MOD10106);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MATRIX_2_of_5_MOD10106);
                 }
             }
         }
@@ -1558,11 +1456,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MSI_CODE_NO_CHECKSUM107);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MSI_CODE_NO_CHECKSUM107);
                 }
             }
         }
@@ -1572,11 +1469,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD10108);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD10108);
                 }
             }
         }
@@ -1586,11 +1482,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD11109);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD11109);
                 }
             }
         }
@@ -1600,11 +1495,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD11_10110);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD11_10110);
                 }
             }
         }
@@ -1614,11 +1508,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD10_10111);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD10_10111);
                 }
             }
         }
@@ -1628,11 +1521,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_OPC_NO_CHECKSUM112);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_OPC_NO_CHECKSUM112);
                 }
             }
         }
@@ -1642,11 +1534,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_OPC_212_CHECKSUM113);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_OPC_212_CHECKSUM113);
                 }
             }
         }
@@ -1656,11 +1547,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_PLESSEY_NO_CHECKSUM114);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_PLESSEY_NO_CHECKSUM114);
                 }
             }
         }
@@ -1670,11 +1560,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_PLESSEY_CRC8115);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_PLESSEY_CRC8115);
                 }
             }
         }
@@ -1688,11 +1577,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SCC_14_I2_5_NO_CHECKSUM116);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SCC_14_I2_5_NO_CHECKSUM116);
                 }
             }
         }
@@ -1702,11 +1590,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SCC_14_I2_5_MOD10117);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SCC_14_I2_5_MOD10117);
                 }
             }
         }
@@ -1716,11 +1603,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_NO_CHECKSUM118);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_NO_CHECKSUM118);
                 }
             }
         }
@@ -1730,11 +1616,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_MOD103119);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_MOD103119);
                 }
             }
         }
@@ -1744,11 +1629,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SSCC_18_NO_CHECKSUM120);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SSCC_18_NO_CHECKSUM120);
                 }
             }
         }
@@ -1758,11 +1642,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SSCC_18_MOD103121);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SSCC_18_MOD103121);
                 }
             }
         }
@@ -1772,11 +1655,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_STANDARD_2_of_5_NO_CHECKSUM122);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_STANDARD_2_of_5_NO_CHECKSUM122);
                 }
             }
         }
@@ -1786,11 +1668,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_STANDARD_2_of_5_MOD10123);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_STANDARD_2_of_5_MOD10123);
                 }
             }
         }
@@ -1800,11 +1681,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UCC_EAN_128_NO_CHECKSUM124);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UCC_EAN_128_NO_CHECKSUM124);
                 }
             }
         }
@@ -1814,11 +1694,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UCC_EAN_128_MOD103125);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UCC_EAN_128_MOD103125);
                 }
             }
         }
@@ -1828,11 +1707,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCA126);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCA126);
                 }
             }
         }
@@ -1842,11 +1720,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCA_5127);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCA_5127);
                 }
             }
         }
@@ -1856,11 +1733,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCA_2128);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCA_2128);
                 }
             }
         }
@@ -1870,11 +1746,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCE129);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCE129);
                 }
             }
         }
@@ -1884,11 +1759,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCE_5130);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCE_5130);
                 }
             }
         }
@@ -1898,11 +1772,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCE_2131);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_UPCE_2131);
                 }
             }
         }
@@ -1916,11 +1789,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_LEITCODE132);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_LEITCODE132);
                 }
             }
         }
@@ -1930,11 +1802,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_IDENTCODE133);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_IDENTCODE133);
                 }
             }
         }
@@ -1944,11 +1815,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE39_FRENCH_POST134);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE39_FRENCH_POST134);
                 }
             }
         }
@@ -1958,11 +1828,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE39_DANISH_POST135);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE39_DANISH_POST135);
                 }
             }
         }
@@ -1972,11 +1841,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ITF5_USPS_TRAY_LABEL136);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ITF5_USPS_TRAY_LABEL136);
                 }
             }
         }
@@ -1986,11 +1854,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ITF5_USPS_SACK_LABEL137);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_ITF5_USPS_SACK_LABEL137);
                 }
             }
         }
@@ -2000,11 +1867,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE128C_SWISS_POST138);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODE128C_SWISS_POST138);
                 }
             }
         }
@@ -2018,11 +1884,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MAXICODE139);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_MAXICODE139);
                 }
             }
         }
@@ -2032,11 +1897,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_PDF417140);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_PDF417140);
                 }
             }
         }
@@ -2046,11 +1910,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_DATAMATRIX141);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_DATAMATRIX141);
                 }
             }
         }
@@ -2060,11 +1923,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_FIM142);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_FIM142);
                 }
             }
         }
@@ -2074,11 +1936,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_PLANET143);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_PLANET143);
                 }
             }
         }
@@ -2088,11 +1949,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_POSTNET144);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_POSTNET144);
                 }
             }
         }
@@ -2106,11 +1966,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE145);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE145);
                 }
             }
         }
@@ -2120,11 +1979,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_UK_POST146);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_UK_POST146);
                 }
             }
         }
@@ -2134,11 +1992,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_AUSTRALIAN_POST147);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_AUSTRALIAN_POST147);
                 }
             }
         }
@@ -2148,11 +2005,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_CANADIAN_POST148);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_CANADIAN_POST148);
                 }
             }
         }
@@ -2162,11 +2018,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_SINGAPORE_POST149);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_SINGAPORE_POST149);
                 }
             }
         }
@@ -2176,11 +2031,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_KIX_DUTCH_POST150);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_KIX_DUTCH_POST150);
                 }
             }
         }
@@ -2190,11 +2044,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_USPS_INTELLIGENT_MAIL151);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_4STATE_USPS_INTELLIGENT_MAIL151);
                 }
             }
         }
@@ -2204,11 +2057,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_QRCODE152);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_QRCODE152);
                 }
             }
         }
@@ -2218,11 +2070,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_AZTEC153);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_AZTEC153);
                 }
             }
         }
@@ -2232,11 +2083,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODABLOCKF154);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CODABLOCKF154);
                 }
             }
         }
@@ -2246,11 +2096,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SUPERCODE155);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_SUPERCODE155);
                 }
             }
         }
@@ -2260,11 +2109,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_POSICODE156);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_POSICODE156);
                 }
             }
         }
@@ -2274,11 +2122,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CHANNELCODE157);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_BARCODE_SYMBOLOGY_CHANNELCODE157);
                 }
             }
         }
@@ -2293,11 +2140,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_TO_THE_RIGHT_AND_BELOW158);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_TO_THE_RIGHT_AND_BELOW158);
                 }
             }
         }
@@ -2307,11 +2153,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_TO_THE_RIGHT_ONLY159);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_TO_THE_RIGHT_ONLY159);
                 }
             }
         }
@@ -2321,11 +2166,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_BELOW_ONLY160);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_BELOW_ONLY160);
                 }
             }
         }
@@ -2339,11 +2183,10 @@ namespace com.talnevia.report.engine
         {
             get
             {
-                JNIEnv jNIEnv = JNIEnv.ThreadEnv;
-                using (new LocalFrame(jNIEnv, 10))
+                JNIEnv __env = JNIEnv.ThreadEnv;
+                using (new LocalFrame(__env, 10))
                 {
-                    int num = jNIEnv.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_NO161);
-                    return num;
+                    return __env.GetStaticIntField(global::com.talnevia.report.engine.__Source.staticClass, global::com.talnevia.report.engine.__Source.j4n_PROPAGATE_CHANGE_NO161);
                 }
             }
         }
