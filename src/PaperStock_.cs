@@ -42,7 +42,7 @@ namespace com.talnevia.report.engine
 				// the getter returns, including when the JNI call throws. On a thread that stays
 				// attached to the JVM, local references are otherwise kept until the thread
 				// detaches, so repeated reads without the frame would pile them up.
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					// The "I" signature in the attribute and the GetStaticIntField call must both
 					// match the Java field's int type. JNI does not convert between field types,
@@ -66,7 +66,7 @@ namespace com.talnevia.report.engine
 			// MM is 50 / 25.4 ≈ 1.969 inches.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_MM33);
 				}
@@ -86,7 +86,7 @@ namespace com.talnevia.report.engine
 			// inch = 12.7 MM.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_POINTS34);
 				}
@@ -106,7 +106,7 @@ namespace com.talnevia.report.engine
 			// 96 PIXELS both make one inch, 1 POINT = 96 / 72 ≈ 1.333 PIXELS.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_PIXELS35);
 				}
@@ -124,7 +124,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_NONE36);
 				}
@@ -144,7 +144,7 @@ namespace com.talnevia.report.engine
 			// MIN 2, MAX 6, FIRST 2 and LAST 6.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_COUNT37);
 				}
@@ -162,7 +162,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_SUM38);
 				}
@@ -182,7 +182,7 @@ namespace com.talnevia.report.engine
 			// and SUM have natural values of 0 there.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_AVG39);
 				}
@@ -200,7 +200,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_MIN40);
 				}
@@ -218,7 +218,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_MAX41);
 				}
@@ -236,7 +236,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_FIRST42);
 				}
@@ -254,7 +254,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_LAST43);
 				}
@@ -275,7 +275,7 @@ namespace com.talnevia.report.engine
 			// matching variance.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_VAR44);
 				}
@@ -293,7 +293,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_STDEV45);
 				}
@@ -313,7 +313,7 @@ namespace com.talnevia.report.engine
 			// is 4, the squared deviations are 4, 0 and 4, and VARP = 8 / 3 ≈ 2.667.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_VARP46);
 				}
@@ -333,7 +333,7 @@ namespace com.talnevia.report.engine
 			// / 3) ≈ 1.633.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_STDEVP47);
 				}
@@ -353,7 +353,7 @@ namespace com.talnevia.report.engine
 			// be treated as aliases.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_OPERATION_COUNTER48);
 				}
@@ -374,7 +374,7 @@ namespace com.talnevia.report.engine
 			// Equals rather than by reference.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					// StrongJ2CpString has to run inside the using block. GetStaticObjectFieldPtr
 					// returns a JNI local reference, and that reference stops being valid once the
@@ -399,7 +399,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.GetStaticObjectFieldPtr(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_DATATYPE_DATEANDTIME50));
 				}
@@ -417,7 +417,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.GetStaticObjectFieldPtr(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_DATATYPE_NUMBER51));
 				}
@@ -435,7 +435,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.GetStaticObjectFieldPtr(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_DATATYPE_CURRENCY52));
 				}
@@ -456,7 +456,7 @@ namespace com.talnevia.report.engine
 			// is expected.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_HALIGN_LEFT53);
 				}
@@ -474,7 +474,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_HALIGN_CENTER54);
 				}
@@ -492,7 +492,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_HALIGN_RIGHT55);
 				}
@@ -510,7 +510,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_VALIGN_TOP56);
 				}
@@ -528,7 +528,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_VALIGN_CENTER57);
 				}
@@ -546,7 +546,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_VALIGN_BOTTOM58);
 				}
@@ -567,7 +567,7 @@ namespace com.talnevia.report.engine
 			// degrees.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_ROTATE_059);
 				}
@@ -588,7 +588,7 @@ namespace com.talnevia.report.engine
 			// 4 × 1.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_ROTATE_9060);
 				}
@@ -606,7 +606,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_ROTATE_18061);
 				}
@@ -624,7 +624,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_ROTATE_27062);
 				}
@@ -645,7 +645,7 @@ namespace com.talnevia.report.engine
 			// BOTTOM for it.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_TEXTPOSITION_TOP63);
 				}
@@ -663,7 +663,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_TEXTPOSITION_BOTTOM64);
 				}
@@ -684,7 +684,7 @@ namespace com.talnevia.report.engine
 			// expects.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_TEXTALIGN_LEFT65);
 				}
@@ -702,7 +702,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_TEXTALIGN_CENTER66);
 				}
@@ -720,7 +720,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_TEXTALIGN_RIGHT67);
 				}
@@ -738,7 +738,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_SCALEOPTION_ACTUALSIZE68);
 				}
@@ -756,7 +756,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_SCALEOPTION_BESTFIT69);
 				}
@@ -774,7 +774,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_FILLSTYLE_TRANSPARENT70);
 				}
@@ -792,7 +792,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_FILLSTYLE_OPAQUE71);
 				}
@@ -810,7 +810,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_ORIENTATION_PORTRAIT72);
 				}
@@ -828,7 +828,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_ORIENTATION_LANDSCAPE73);
 				}
@@ -848,7 +848,7 @@ namespace com.talnevia.report.engine
 			// assumed to cover continuous labels.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_ORIENTATION_PORTRAIT_CONTINUOUS74);
 				}
@@ -866,7 +866,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_LAYOUT_NORMAL75);
 				}
@@ -884,7 +884,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_LAYOUT_STACKED76);
 				}
@@ -902,7 +902,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_FORCE_EJECT_NONE77);
 				}
@@ -920,7 +920,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_FORCE_EJECT_BEFORE78);
 				}
@@ -938,7 +938,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_FORCE_EJECT_AFTER79);
 				}
@@ -959,7 +959,7 @@ namespace com.talnevia.report.engine
 			// four FORCE_EJECT_ values.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_FORCE_EJECT_BEFORE_AND_AFTER80);
 				}
@@ -981,7 +981,7 @@ namespace com.talnevia.report.engine
 			// the printed symbol for the same input.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ANKER_NO_CHECKSUM81);
 				}
@@ -999,7 +999,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ANKER_CRC882);
 				}
@@ -1020,7 +1020,7 @@ namespace com.talnevia.report.engine
 			// symbol.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_BOOKLAND83);
 				}
@@ -1038,7 +1038,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_BOOKLAND_584);
 				}
@@ -1056,7 +1056,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_BOOKLAND_285);
 				}
@@ -1074,7 +1074,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODABAR_NO_CHECKSUM86);
 				}
@@ -1092,7 +1092,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODABAR_MOD1687);
 				}
@@ -1110,7 +1110,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_11_NO_CHECKSUM88);
 				}
@@ -1131,7 +1131,7 @@ namespace com.talnevia.report.engine
 			// the right that restart after 10 for C and after 9 for K.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_11_ONE_MOD1189);
 				}
@@ -1149,7 +1149,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_11_TWO_MOD1190);
 				}
@@ -1167,7 +1167,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_128_AUTO_NO_CHECKSUM91);
 				}
@@ -1189,7 +1189,7 @@ namespace com.talnevia.report.engine
 			// B and the data "AB": 104 + 33 × 1 + 34 × 2 = 205, and 205 mod 103 = 102.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_128_AUTO_MOD10392);
 				}
@@ -1207,7 +1207,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_128A_NO_CHECKSUM93);
 				}
@@ -1225,7 +1225,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_128A_MOD10394);
 				}
@@ -1243,7 +1243,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_128B_NO_CHECKSUM95);
 				}
@@ -1261,7 +1261,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_128B_MOD10396);
 				}
@@ -1281,7 +1281,7 @@ namespace com.talnevia.report.engine
 			// number of digits. For example, "123456" becomes the three values 12, 34 and 56.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_128C_NO_CHECKSUM97);
 				}
@@ -1299,7 +1299,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_128C_MOD10398);
 				}
@@ -1317,7 +1317,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_39_NO_CHECKSUM99);
 				}
@@ -1338,7 +1338,7 @@ namespace com.talnevia.report.engine
 			// = 75, 75 mod 43 = 32, and 32 is the character W.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_39_MOD43100);
 				}
@@ -1356,7 +1356,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_39_MOD7101);
 				}
@@ -1377,7 +1377,7 @@ namespace com.talnevia.report.engine
 			// each. The mod 43 check is then computed over those encoded characters.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_EXTENDED_CODE_39_NO_CHECKSUM102);
 				}
@@ -1395,7 +1395,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_EXTENDED_CODE_39_MOD43103);
 				}
@@ -1413,7 +1413,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_93_NO_CHECKSUM104);
 				}
@@ -1433,7 +1433,7 @@ namespace com.talnevia.report.engine
 			// sum also includes C, so C must be computed first.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE_93_MOD47105);
 				}
@@ -1451,7 +1451,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_FULL_CODE_93_NO_CHECKSUM106);
 				}
@@ -1469,7 +1469,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_FULL_CODE_93_MOD47107);
 				}
@@ -1491,7 +1491,7 @@ namespace com.talnevia.report.engine
 			// add-on symbol next to the main one.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_EAN13108);
 				}
@@ -1509,7 +1509,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_EAN13_5109);
 				}
@@ -1527,7 +1527,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_EAN13_2110);
 				}
@@ -1547,7 +1547,7 @@ namespace com.talnevia.report.engine
 			// weight 3 falls on the first digit: weights 3, 1, 3, 1, 3, 1, 3 from the left.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_EAN8111);
 				}
@@ -1565,7 +1565,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_EAN8_5112);
 				}
@@ -1583,7 +1583,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_EAN8_2113);
 				}
@@ -1601,7 +1601,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_NO_CHECKSUM114);
 				}
@@ -1619,7 +1619,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_INDUSTRIAL_2_of_5_MOD10115);
 				}
@@ -1641,7 +1641,7 @@ namespace com.talnevia.report.engine
 			// = 60, so the check digit is 0, giving the 8 digits 12345670.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_NO_CHECKSUM116);
 				}
@@ -1659,7 +1659,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_INTERLEAVED_2_of_5_MOD10117);
 				}
@@ -1677,7 +1677,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ISBN118);
 				}
@@ -1695,7 +1695,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ISBN_5119);
 				}
@@ -1713,7 +1713,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ISBN_2120);
 				}
@@ -1731,7 +1731,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ISSN121);
 				}
@@ -1749,7 +1749,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ISSN_5122);
 				}
@@ -1767,7 +1767,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ISSN_2123);
 				}
@@ -1787,7 +1787,7 @@ namespace com.talnevia.report.engine
 			// same 5- and 2-digit add-on variants.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_JAN13124);
 				}
@@ -1805,7 +1805,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_JAN13_5125);
 				}
@@ -1823,7 +1823,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_JAN13_2126);
 				}
@@ -1841,7 +1841,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_JAN8127);
 				}
@@ -1859,7 +1859,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_JAN8_5128);
 				}
@@ -1877,7 +1877,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_JAN8_2129);
 				}
@@ -1895,7 +1895,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_MATRIX_2_of_5_NO_CHECKSUM130);
 				}
@@ -1913,7 +1913,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_MATRIX_2_of_5_MOD10131);
 				}
@@ -1931,7 +1931,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_MSI_CODE_NO_CHECKSUM132);
 				}
@@ -1949,7 +1949,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD10133);
 				}
@@ -1967,7 +1967,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD11134);
 				}
@@ -1985,7 +1985,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD11_10135);
 				}
@@ -2003,7 +2003,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_MSI_CODE_MOD10_10136);
 				}
@@ -2021,7 +2021,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_OPC_NO_CHECKSUM137);
 				}
@@ -2039,7 +2039,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_OPC_212_CHECKSUM138);
 				}
@@ -2057,7 +2057,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_PLESSEY_NO_CHECKSUM139);
 				}
@@ -2075,7 +2075,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_PLESSEY_CRC8140);
 				}
@@ -2095,7 +2095,7 @@ namespace com.talnevia.report.engine
 			// digit pairs Interleaved 2 of 5 requires.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_SCC_14_I2_5_NO_CHECKSUM141);
 				}
@@ -2113,7 +2113,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_SCC_14_I2_5_MOD10142);
 				}
@@ -2131,7 +2131,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_NO_CHECKSUM143);
 				}
@@ -2149,7 +2149,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_SCC_14_UCC_EAN128_MOD103144);
 				}
@@ -2168,7 +2168,7 @@ namespace com.talnevia.report.engine
 			// An SSCC has 18 digits, the last of which is a mod 10 check digit over the first 17.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_SSCC_18_NO_CHECKSUM145);
 				}
@@ -2186,7 +2186,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_SSCC_18_MOD103146);
 				}
@@ -2204,7 +2204,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_STANDARD_2_of_5_NO_CHECKSUM147);
 				}
@@ -2222,7 +2222,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_STANDARD_2_of_5_MOD10148);
 				}
@@ -2240,7 +2240,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_UCC_EAN_128_NO_CHECKSUM149);
 				}
@@ -2258,7 +2258,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_UCC_EAN_128_MOD103150);
 				}
@@ -2279,7 +2279,7 @@ namespace com.talnevia.report.engine
 			// digit is (10 − 8) mod 10 = 2, giving 036000291452.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_UPCA151);
 				}
@@ -2297,7 +2297,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_UPCA_5152);
 				}
@@ -2315,7 +2315,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_UPCA_2153);
 				}
@@ -2335,7 +2335,7 @@ namespace com.talnevia.report.engine
 			// numbers. It keeps the check digit of the UPC-A number it stands for.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_UPCE154);
 				}
@@ -2353,7 +2353,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_UPCE_5155);
 				}
@@ -2371,7 +2371,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_UPCE_2156);
 				}
@@ -2389,7 +2389,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_LEITCODE157);
 				}
@@ -2407,7 +2407,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ITF5_GERMAN_POST_IDENTCODE158);
 				}
@@ -2425,7 +2425,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE39_FRENCH_POST159);
 				}
@@ -2443,7 +2443,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE39_DANISH_POST160);
 				}
@@ -2461,7 +2461,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ITF5_USPS_TRAY_LABEL161);
 				}
@@ -2479,7 +2479,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_ITF5_USPS_SACK_LABEL162);
 				}
@@ -2499,7 +2499,7 @@ namespace com.talnevia.report.engine
 			// digits, as with the CODE_128C entries.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODE128C_SWISS_POST163);
 				}
@@ -2520,7 +2520,7 @@ namespace com.talnevia.report.engine
 			// variants for them.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_MAXICODE164);
 				}
@@ -2538,7 +2538,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_PDF417165);
 				}
@@ -2556,7 +2556,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_DATAMATRIX166);
 				}
@@ -2574,7 +2574,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_FIM167);
 				}
@@ -2592,7 +2592,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_PLANET168);
 				}
@@ -2612,7 +2612,7 @@ namespace com.talnevia.report.engine
 			// ZIP code 12345 the digit sum is 15, so the check digit is 5.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_POSTNET169);
 				}
@@ -2630,7 +2630,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_4STATE170);
 				}
@@ -2648,7 +2648,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_4STATE_UK_POST171);
 				}
@@ -2666,7 +2666,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_4STATE_AUSTRALIAN_POST172);
 				}
@@ -2684,7 +2684,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_4STATE_CANADIAN_POST173);
 				}
@@ -2702,7 +2702,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_4STATE_SINGAPORE_POST174);
 				}
@@ -2720,7 +2720,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_4STATE_KIX_DUTCH_POST175);
 				}
@@ -2740,7 +2740,7 @@ namespace com.talnevia.report.engine
 			// 5, 9 or 11 digits, drawn as 65 bars.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_4STATE_USPS_INTELLIGENT_MAIL176);
 				}
@@ -2758,7 +2758,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_QRCODE177);
 				}
@@ -2776,7 +2776,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_AZTEC178);
 				}
@@ -2794,7 +2794,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CODABLOCKF179);
 				}
@@ -2812,7 +2812,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_SUPERCODE180);
 				}
@@ -2830,7 +2830,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_POSICODE181);
 				}
@@ -2848,7 +2848,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_BARCODE_SYMBOLOGY_CHANNELCODE182);
 				}
@@ -2868,7 +2868,7 @@ namespace com.talnevia.report.engine
 			// BELOW_ONLY. Pass exactly one of the four PROPAGATE_CHANGE_ values.
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_PROPAGATE_CHANGE_TO_THE_RIGHT_AND_BELOW183);
 				}
@@ -2886,7 +2886,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_PROPAGATE_CHANGE_TO_THE_RIGHT_ONLY184);
 				}
@@ -2904,7 +2904,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_PROPAGATE_CHANGE_BELOW_ONLY185);
 				}
@@ -2922,7 +2922,7 @@ namespace com.talnevia.report.engine
 		{
 			get {
 				global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
-				using(var __local_ref = new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
+				using(new global::net.sf.jni4net.jni.LocalFrame(@__env,10))
 				{
 					return @__env.GetStaticIntField(global::com.talnevia.report.engine.__PaperStock.staticClass, global::com.talnevia.report.engine.__PaperStock.j4n_PROPAGATE_CHANGE_NO186);
 				}
