@@ -524,6 +524,10 @@ namespace com.talnevia.report.engine
 		/// <summary>
 		/// Sets the bar X dimension.
 		/// </summary>
+		/// <remarks>
+		/// Methods that take int par0 first address one of several values of the same property. The
+		/// same int must be used to read it back.
+		/// </remarks>
 		/// <param name="par0">The par0.</param>
 		/// <param name="par1">The par1.</param>
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(ID)V")]
@@ -689,6 +693,10 @@ namespace com.talnevia.report.engine
 		/// <summary>
 		/// Gets the bar text color.
 		/// </summary>
+		/// <remarks>
+		/// The colour is typed as java.lang.Object, so callers pass and receive the engine's own
+		/// colour object, not a CLR colour.
+		/// </remarks>
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Ljava/awt/Color;")]
 		global::java.lang.Object getBarTextColor();
 
@@ -822,6 +830,10 @@ namespace com.talnevia.report.engine
 		/// <summary>
 		/// Sets the PDF X dimenion.
 		/// </summary>
+		/// <remarks>
+		/// This member name is bound to the Java method of the same spelling. Changing it here
+		/// alone breaks the proxy.
+		/// </remarks>
 		/// <param name="par0">The par0.</param>
 		/// <param name="par1">The par1.</param>
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(ID)V")]
@@ -940,6 +952,9 @@ namespace com.talnevia.report.engine
 		/// <summary>
 		/// Sets the aztec ECC level.
 		/// </summary>
+		/// <remarks>
+		/// The Aztec ECC level is an int, in contrast to the string-typed QR code ECC level.
+		/// </remarks>
 		/// <param name="par0">The par0.</param>
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(I)V")]
 		void setAztecECCLevel(int par0);
@@ -966,6 +981,9 @@ namespace com.talnevia.report.engine
 		/// <summary>
 		/// Sets the shape closed.
 		/// </summary>
+		/// <remarks>
+		/// The interface offers only a setter for the closed flag.
+		/// </remarks>
 		/// <param name="par0">if set to <c>true</c> [par0].</param>
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Z)V")]
 		void setShapeClosed(bool par0);
@@ -988,6 +1006,10 @@ namespace com.talnevia.report.engine
 		/// <summary>
 		/// Gets the shape points.
 		/// </summary>
+		/// <remarks>
+		/// Returns Java objects typed as java.lang.Object. Their concrete Java type is set by the
+		/// engine.
+		/// </remarks>
 		/// <param name="par0">The par0.</param>
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(I)[Ljava/awt/geom/Point2D;")]
 		global::java.lang.Object[] getShapePoints(int par0);

@@ -2,37 +2,6 @@ namespace com.talnevia.report.engine {
     using System;
     
     
-    public partial interface Component : global::com.talnevia.report.engine.ElementInterface {
-        
-        /// <summary>
-        /// Methods that take int par0 first address one of several values of the same property. The
-        /// same int must be used to read it back.
-        /// </summary>
-        
-        /// <summary>
-        /// The colour is typed as java.lang.Object, so callers pass and receive the engine's own
-        /// colour object, not a CLR colour.
-        /// </summary>
-
-        /// <summary>
-        /// This member name is bound to the Java method of the same spelling. Changing it here
-        /// alone breaks the proxy.
-        /// </summary>
-        
-        /// <summary>
-        /// The Aztec ECC level is an int, in contrast to the string-typed QR code ECC level.
-        /// </summary>
-        
-        /// <summary>
-        /// The interface offers only a setter for the closed flag.
-        /// </summary>
-        
-        /// <summary>
-        /// Returns Java objects typed as java.lang.Object. Their concrete Java type is set by the
-        /// engine.
-        /// </summary>
-    }
-    
     internal sealed partial class __Component : global::java.lang.Object, global::com.talnevia.report.engine.Component {
         
         /// <summary>
