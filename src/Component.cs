@@ -585,6 +585,12 @@ namespace com.talnevia.report.engine
 		/// </summary>
 		internal static global::net.sf.jni4net.jni.MethodId j4n_setSubreportSource143;
 		internal static global::net.sf.jni4net.jni.MethodId j4n_getSubreportSource144;
+		/// <summary>
+		/// These method ids are used to call the Java implementation of each forwarded member. Each
+		/// one must be resolved before its method is first called. The number at the end matches
+		/// the callback name registered for the same member in __Init, so the two should be renamed
+		/// together.
+		/// </summary>
 		internal static global::net.sf.jni4net.jni.MethodId j4n_setSubreportLayout145;
 		internal static global::net.sf.jni4net.jni.MethodId j4n_getSubreportLayout146;
 		internal static global::net.sf.jni4net.jni.MethodId j4n_setSubreportPassing147;

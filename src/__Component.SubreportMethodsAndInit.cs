@@ -5,12 +5,6 @@ namespace com.talnevia.report.engine
     
     
     internal sealed partial class __Component : java.lang.Object, Component, ElementInterface {
-        /// <summary>
-        /// These method ids are used to call the Java implementation of each forwarded member. Each
-        /// one must be resolved before its method is first called. The number at the end matches
-        /// the callback name registered for the same member in __Init, so the two should be renamed
-        /// together.
-        /// </summary>
         public void setSubreportLayout(global::com.talnevia.report.engine.Layout par0) {
             global::net.sf.jni4net.jni.JNIEnv _env = this.Env;
             // Disposing the local frame frees every JNI local reference made during the call.
